@@ -2,7 +2,7 @@ using System;
 
 using System.Runtime.InteropServices;
 using System.Diagnostics;
-using excel;
+using excel = Microsoft.Office.Interop.Excel;
 
 namespace StatisticaSystem.Business
 {

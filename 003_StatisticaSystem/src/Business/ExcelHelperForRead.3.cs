@@ -2,7 +2,6 @@ using System;
 using excel = Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 using DAO = StatisticaSystem.DBHelp.DAO;
-using VO = StatisticaSystem.DBHelp.VO;
 
 namespace StatisticaSystem.Business
 {

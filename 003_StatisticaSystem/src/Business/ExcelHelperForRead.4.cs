@@ -7,7 +7,6 @@ using System.Diagnostics;
 using StatisticaSystem.Entity;
 using StatisticaSystem.DBHelp;
 using InfoB;
-using StatisticaSystem.Common;
 using Microsoft.Office.Interop.Word; 
 
 namespace StatisticaSystem.Business

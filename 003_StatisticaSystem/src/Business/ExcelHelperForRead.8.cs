@@ -2,7 +2,6 @@ using System;
 using excel = Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 
-using StatisticaSystem.Global;
 using StatisticaSystem.DBHelp.DAO;
 using StatisticaSystem.Entity;
 

@@ -1,6 +1,5 @@
 using StatisticaSystem.DBHelp;
 using StatisticaSystem.Entity;
-using StatisticaSystem.Utility;
 using System;
 
 using System.Data;
