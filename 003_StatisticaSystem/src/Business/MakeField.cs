@@ -467,7 +467,7 @@ namespace StatisticaSystem.Business
             return tSeqJyjc;
         }
 
-        public static JyjcSequence GetDataForJyjcCAndD(int jyjc_c11, int jyjc_c12, int jyjc_c21, int jyjc_c22, int jyjc_c3, int jyjc_d1, int jyjc_d2)
+        public static JyjcSequence GetDataForJyjcCAndD(int jyjc_c11, float jyjc_c12, int jyjc_c21, int jyjc_c22, int jyjc_c3, int jyjc_d1, int jyjc_d2)
         {
             tSeqJyjc.Jyjc_c11 = jyjc_c11;
             tSeqJyjc.Jyjc_c12 = jyjc_c12;
