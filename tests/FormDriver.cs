@@ -14,8 +14,8 @@ namespace StatisticaSystem.Tests
         /// <summary>Texts of the message boxes closed by Answer.</summary>
         public static readonly List<string> Messages = new List<string>();
 
-        /// <summary>Runs act while a timer closes every message box it shows.</summary>
-        public static void Answer(Action act)
+        /// <summary>Runs act while a timer closes every message box it shows and hands the first open SeqForm to onSeqForm.</summary>
+        public static void Answer(Action act, Action<SeqForm> onSeqForm = null)
         {
             Timer timer = new Timer();
             timer.Interval = 50;
@@ -23,6 +23,12 @@ namespace StatisticaSystem.Tests
             {
                 foreach (Form open in new List<Form>(ToList(Application.OpenForms)))
                 {
+                    if (open is SeqForm && open.Visible && onSeqForm != null)
+                    {
+                        Action<SeqForm> once = onSeqForm;
+                        onSeqForm = null;
+                        once((SeqForm)open);
+                    }
                     if (open.GetType().Name.Contains("MessageBox"))
                     {
                         Messages.Add(FindText(open));
@@ -62,12 +68,19 @@ namespace StatisticaSystem.Tests
             return form;
         }
 
-        public static void Click(Form form, string text)
+        public static void Click(Control parent, string text)
         {
-            foreach (Control c in form.Controls)
+            foreach (Control c in parent.Controls)
             {
                 if (c is Button && c.Text == text) ((Button)c).PerformClick();
+                else Click(c, text);
             }
+        }
+
+        /// <summary>A control of the form by its designer name.</summary>
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
         }
     }
 }

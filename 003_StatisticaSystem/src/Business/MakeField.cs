@@ -332,8 +332,9 @@ namespace StatisticaSystem.Business
         {
             try
             {
-                // d11 is stored as an int. The other values in this group are stored as floats.
-                baseInfo.Base_d11 = FileHelper.TransformNullForInt(d11);
+                // d11 is stored as an int: the panel's decimal total is rounded. The other values
+                // in this group are stored as floats.
+                baseInfo.Base_d11 = (int)Math.Round(FileHelper.TransformNullForFloat(d11), MidpointRounding.AwayFromZero);
                 baseInfo.Base_d12 = FileHelper.TransformNullForFloat(d12);
                 baseInfo.Base_d13 = FileHelper.TransformNullForFloat(d13);
                 baseInfo.Base_d14 = FileHelper.TransformNullForFloat(d14);
@@ -1486,37 +1487,37 @@ namespace StatisticaSystem.Business
                     TSeqOther.TSeqJypxEntity.Parent_id = baseId;
 
                     // When no row was updated, which is the case for a child row that does not
-                    // exist yet, the record gathered by the GetDataFor methods is inserted
-                    // instead. The value returned by that insert is not kept.
+                    // exist yet, the same entity, now carrying this base id, is inserted instead.
+                    // The value returned by that insert is not kept.
                     result = TSeqJyjcDAO.updateTSeqJyjc(TSeqOther.TSeqJyjcEntity);
                     if (result == 0)
                     {
-                        TSeqJyjcDAO.addTSeqJyjc(tSeqJyjc);
+                        TSeqJyjcDAO.addTSeqJyjc(TSeqOther.TSeqJyjcEntity);
                     }
                     result = TSeqRzjcDAO.updateTSeqRzjc(TSeqOther.TSeqRzjcEntity);
                     if (result == 0)
                     {
-                        TSeqRzjcDAO.addTSeqRzjc(tSeqRzjc);
+                        TSeqRzjcDAO.addTSeqRzjc(TSeqOther.TSeqRzjcEntity);
                     }
                     result = TSeqJspsDAO.updateTSeqJsps(TSeqOther.TSeqJspsEntity);
                     if (result == 0)
                     {
-                        TSeqJspsDAO.addtSeqJsps(tSeqJsps);
+                        TSeqJspsDAO.addtSeqJsps(TSeqOther.TSeqJspsEntity);
                     }
                     result = TSeqPjjcDAO.updateTSeqPjjc(TSeqOther.TSeqPjjcEntity);
                     if (result == 0)
                     {
-                        TSeqPjjcDAO.addTSeqPjjc(tSeqPjjc);
+                        TSeqPjjcDAO.addTSeqPjjc(TSeqOther.TSeqPjjcEntity);
                     }
                     result = TSeqXxfwDAO.updateTSeqXxfw(TSeqOther.TSeqXxfwEntity);
                     if (result == 0)
                     {
-                        TSeqXxfwDAO.addTSeqXxfw(tSeqXxfw);
+                        TSeqXxfwDAO.addTSeqXxfw(TSeqOther.TSeqXxfwEntity);
                     }
                     result = TSeqJypxDAO.updateTSeqJypx(TSeqOther.TSeqJypxEntity);
                     if (result == 0)
                     {
-                        TSeqJypxDAO.addTSeqJypx(tSeqJypx);
+                        TSeqJypxDAO.addTSeqJypx(TSeqOther.TSeqJypxEntity);
                     }
                 }
 

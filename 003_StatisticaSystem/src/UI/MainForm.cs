@@ -16,6 +16,8 @@ namespace StatisticaSystem.UI
     {
         private System.ComponentModel.IContainer components;
         private ToolStrip toolStrip1;
+        private ToolStripButton toolStripButtonNew;
+        private ToolStripButton toolStripButtonEdit;
         private ToolStripButton toolStripButtonDelete;
         private ToolStripButton toolStripButtonExit;
         private TreeView treeView1;
@@ -79,6 +81,42 @@ namespace StatisticaSystem.UI
             return Convert.ToInt32(this.dataGridView1.CurrentRow.Cells["base_id"].Value);
         }
 
+        private void toolStripButtonNew_Click(object sender, EventArgs e)
+        {
+            this.ShowCard(0);
+        }
+
+        private void toolStripButtonEdit_Click(object sender, EventArgs e)
+        {
+            int id = this.SelectedBaseId();
+            if (id != 0)
+            {
+                this.ShowCard(id);
+            }
+        }
+
+        private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+            {
+                this.toolStripButtonEdit_Click(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// 打开单位卡片（0为新建），保存后刷新列表
+        /// </summary>
+        private void ShowCard(int id)
+        {
+            using (CardForm card = new CardForm(id))
+            {
+                if (card.ShowDialog(this) == DialogResult.OK)
+                {
+                    this.RefreshList();
+                }
+            }
+        }
+
         private void toolStripButtonDelete_Click(object sender, EventArgs e)
         {
             int id = this.SelectedBaseId();
@@ -110,6 +148,8 @@ namespace StatisticaSystem.UI
         private void InitializeComponent()
         {
             this.toolStrip1 = new ToolStrip();
+            this.toolStripButtonNew = new ToolStripButton();
+            this.toolStripButtonEdit = new ToolStripButton();
             this.toolStripButtonDelete = new ToolStripButton();
             this.toolStripButtonExit = new ToolStripButton();
             this.treeView1 = new TreeView();
@@ -123,11 +163,19 @@ namespace StatisticaSystem.UI
             this.panel1.SuspendLayout();
             ((ISupportInitialize)this.dataGridView1).BeginInit();
             this.SuspendLayout();
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButtonDelete, this.toolStripButtonExit });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButtonNew, this.toolStripButtonEdit, this.toolStripButtonDelete, this.toolStripButtonExit });
             this.toolStrip1.Location = new Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new Size(984, 25);
             this.toolStrip1.TabIndex = 0;
+            this.toolStripButtonNew.Image = Properties.Resources.user;
+            this.toolStripButtonNew.Name = "toolStripButtonNew";
+            this.toolStripButtonNew.Text = "新建";
+            this.toolStripButtonNew.Click += new EventHandler(this.toolStripButtonNew_Click);
+            this.toolStripButtonEdit.Image = Properties.Resources.page_save;
+            this.toolStripButtonEdit.Name = "toolStripButtonEdit";
+            this.toolStripButtonEdit.Text = "修改/查看";
+            this.toolStripButtonEdit.Click += new EventHandler(this.toolStripButtonEdit_Click);
             this.toolStripButtonDelete.Image = Properties.Resources.door_out;
             this.toolStripButtonDelete.Name = "toolStripButtonDelete";
             this.toolStripButtonDelete.Text = "删除";
@@ -178,6 +226,7 @@ namespace StatisticaSystem.UI
             this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.Size = new Size(784, 534);
             this.dataGridView1.TabIndex = 3;
+            this.dataGridView1.CellDoubleClick += new DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
             this.progressBar1.Dock = DockStyle.Bottom;
             this.progressBar1.Location = new Point(200, 595);
             this.progressBar1.Name = "progressBar1";

@@ -109,9 +109,10 @@ namespace StatisticaSystem.DBHelp.DAO
             sql += tSeqXxfw.Xxfw_a42 == "" ? "" : "xxfw_a42='" + Escape(tSeqXxfw.Xxfw_a42) + "', ";
             sql += tSeqXxfw.Xxfw_a431 == "" ? "" : "xxfw_a431='" + Escape(tSeqXxfw.Xxfw_a431) + "', ";
             sql += tSeqXxfw.Xxfw_a432 == "" ? "" : "xxfw_a432='" + Escape(tSeqXxfw.Xxfw_a432) + "', ";
-            // This is the last SET item and carries no trailing comma, because the where clause
-            // follows directly.
+            // This is the last SET item; when it is skipped, the comma of the item before it is
+            // dropped so that the where clause follows a complete list.
             sql += tSeqXxfw.Xxfw_a433 == "" ? "" : "xxfw_a433='" + Escape(tSeqXxfw.Xxfw_a433) + "' ";
+            sql = sql.TrimEnd(' ', ',');
             // Only active rows of this parent are changed. Because this is string-built SQL, the
             // parent id is written as a quoted literal here and unquoted in the other statements.
             sql += " where  state=1 and parent_id='" + tSeqXxfw.Parent_id + "'";
