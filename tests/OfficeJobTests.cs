@@ -1,0 +1,146 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using NPOI.SS.UserModel;
+using StatisticaSystem.Business;
+using StatisticaSystem.DBHelp.DAO;
+using StatisticaSystem.Entity;
+using Xunit;
+
+namespace StatisticaSystem.Tests
+{
+    /// <summary>
+    /// The Excel and Word jobs through the program's helpers, as the main window calls them.
+    /// </summary>
+    public class OfficeJobTests
+    {
+        private static readonly ProgressBar Progress = new ProgressBar();
+
+        private static string Folder(string name)
+        {
+            string folder = Path.Combine(Application.StartupPath, name);
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>What the user would pick in FileHelper's shared dialogs.</summary>
+        private static void Pick(string field, string property, string value)
+        {
+            object dialog = typeof(FileHelper).GetField(field, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            dialog.GetType().GetProperty(property).SetValue(dialog, value, null);
+        }
+
+        private static int AddUnit(string name, string area, string code)
+        {
+            TRenshiBaseInfo unit = new TRenshiBaseInfo();
+            unit.Base_unit_name = name;
+            unit.Base_area = area;
+            unit.Base_org_code = code;
+            unit.Base_b1 = "1";
+            unit.Base_org_level = "3";
+            unit.Base_b22 = 12;
+            unit.Base_org_seq10 = "1";
+            TRenshiBaseInfoDAO.addBaseInfo(unit);
+            int id = Convert.ToInt32(TRenshiBaseInfoDAO.getBaseId(code).Tables[0].Rows[0]["base_id"]);
+            TrainingRecord training = new TrainingRecord();
+            training.Parent_id = id;
+            training.Column1 = name + "培训";
+            TSeqJypxDAO.addTSeqJypx(training);
+            return id;
+        }
+
+        private static ISheet Sheet(string file, string name)
+        {
+            using (FileStream stream = File.OpenRead(file))
+            {
+                return WorkbookFactory.Create(stream).GetSheet(name);
+            }
+        }
+
+        [Fact]
+        public void CombinedWorkbook_ExportThenImport_BringsUnitsBack()
+        {
+            TestDatabase.Fresh();
+            AddUnit("甲检验所", "130100", "A1");
+            AddUnit("乙检验所", "320100", "B2");
+            string file = Path.Combine(Folder("combined"), "综合报表.xls");
+            FormDriver.Answer(delegate { ExcelHelperForWrite.outPutAllDataForExcel(TRenshiBaseInfoDAO.getBaseInfoListForExport().Tables[0], file, Progress); });
+            Assert.Equal("甲检验所", Sheet(file, "基本信息").GetRow(1).GetCell(9).StringCellValue);
+
+            TestDatabase.Fresh();
+            Pick("openFileDialog", "FileName", file);
+            FormDriver.Answer(delegate { ExcelHelperForRead.inPutAllStaticsExcel(Progress); });
+            int id = TRenshiBaseInfoDAO.getBaseIdForUnit("乙检验所");
+            Assert.NotEqual(0, id);
+            Assert.Equal("乙检验所培训", TSeqJypxDAO.getTSeqJypx(id).Tables[0].Rows[0]["jypx_a1"]);
+        }
+
+        [Fact]
+        public void CardExport_WritesUnitValuesIntoTemplate()
+        {
+            TestDatabase.Fresh();
+            TRenshiBaseInfo.Base_id = AddUnit("丙检验所", "130100", "C3");
+            DataTable dt = TRenshiBaseInfoDAO.getBaseInfoAllColumnList(new TRenshiBaseInfo(), -1).Tables[0];
+            string folder = Folder("cards");
+            FormDriver.Answer(delegate { ExcelHelperForWrite.outPutExcel(dt, folder + "/", Progress); });
+            string file = Path.Combine(folder, "丙检验所" + TRenshiBaseInfo.Base_id + ".xls");
+            Assert.Equal("丙检验所", Sheet(file, "基本情况").GetRow(8).GetCell(2).StringCellValue);
+            Assert.Equal("丙检验所培训", Sheet(file, "教育培训机构情况").GetRow(5).GetCell(1).StringCellValue);
+            Assert.Null(Sheet(file, "检验检测相关情况"));
+        }
+
+        [Fact]
+        public void StatisticsTable_HasOneRowPerArea()
+        {
+            TestDatabase.Fresh();
+            AddUnit("甲检验所", "130100", "A1");
+            AddUnit("丁检验所", "130100", "D4");
+            string folder = Folder("statistics");
+            TRenshiBaseInfo all = new TRenshiBaseInfo();
+            all.Base_area = "";
+            FormDriver.Answer(delegate { ExcelHelperForWrite.outPutAllStaticsExcel(TRenshiBaseInfoDAO.doAllStatistics(all).Tables[0], folder + "/", Progress, "1"); });
+            ISheet sheet = Sheet(Path.Combine(folder, "统计表.xls"), "统计数据");
+            Assert.Equal("行政区域", sheet.GetRow(0).GetCell(0).StringCellValue);
+            Assert.Equal("石家庄市", sheet.GetRow(1).GetCell(0).StringCellValue);
+            Assert.Null(sheet.GetRow(2));
+        }
+
+        [Fact]
+        public void PrintOut_SpoolsEverySheetOfEveryFile()
+        {
+            string temp = Folder("tempfile");
+            string spool = Folder("spool");
+            foreach (string name in new[] { "a", "b" })
+            {
+                IWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+                book.CreateSheet("one").CreateRow(0).CreateCell(0).SetCellValue(name + "1");
+                book.CreateSheet("two").CreateRow(0).CreateCell(0).SetCellValue(name + "2");
+                using (FileStream f = File.Create(Path.Combine(temp, name + ".xls"))) book.Write(f);
+            }
+            FormDriver.Answer(delegate { ExcelHelperForPrint.PrintOut(Progress); });
+            string all = "";
+            foreach (string f in Directory.GetFiles(spool)) all += File.ReadAllText(f);
+            Assert.Equal(4, Directory.GetFiles(spool).Length);
+            foreach (string text in new[] { "a1", "a2", "b1", "b2" }) Assert.Contains(text, all);
+        }
+
+        [Fact]
+        public void WordReport_HoldsThePicture()
+        {
+            string folder = Folder("word");
+            string jpg = Path.Combine(folder, "chart.jpg");
+            using (Bitmap bitmap = new Bitmap(40, 30)) bitmap.Save(jpg, ImageFormat.Jpeg);
+            string doc = Path.Combine(folder, "分析报告.doc");
+            FormDriver.Answer(delegate { WordHelper.OutputWordForImage(jpg, doc); });
+            using (FileStream stream = File.OpenRead(doc))
+            {
+                Assert.Single(new NPOI.XWPF.UserModel.XWPFDocument(stream).AllPictures);
+            }
+        }
+    }
+}
