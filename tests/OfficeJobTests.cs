@@ -142,5 +142,66 @@ namespace StatisticaSystem.Tests
                 Assert.Single(new NPOI.XWPF.UserModel.XWPFDocument(stream).AllPictures);
             }
         }
+
+        private static void Put(ISheet sheet, string address, object value)
+        {
+            NPOI.SS.Util.CellReference at = new NPOI.SS.Util.CellReference(address);
+            IRow row = sheet.GetRow(at.Row) ?? sheet.CreateRow(at.Row);
+            ICell cell = row.CreateCell(at.Col);
+            if (value is string) cell.SetCellValue((string)value); else cell.SetCellValue(Convert.ToDouble(value));
+        }
+
+        /// <summary>A unit's report workbook in the layout the card reader expects.</summary>
+        private static string MakeCardWorkbook(string folder)
+        {
+            IWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            ISheet b = book.CreateSheet("基本情况");
+            string[] numbers = ("C24 D24 E24 G24 H24 J24 K24 L24 C25 D25 E25 G25 H25 J25 K25 L25 B32 C32 D32 E32 H32 I32 J32 K32 L32 " +
+                "C35 D35 G35 J35 K35 L35 C38 D38 G38 J38 K38 L38 C41 D41 E41 H41 J41 K41 L41 C43 E43 H43 J43 B122 D122 H122 K122 D125 H125 " +
+                "B129 C129 E129 H129 J129 K129 B132 E132 I132 K132 B135 G135 K135").Split(' ');
+            foreach (string cell in numbers) Put(b, cell, 0);
+            Put(b, "C24", 15);
+            Put(b, "D24", 10);
+            Put(b, "I13", "事证第（R0001）号 或其他：无");
+            Put(b, "A3", "唯一编码：guid-r1");
+            Put(b, "B4", "张三");
+            Put(b, "G4", 40909);
+            Put(b, "C12", 36526);
+            Put(b, "E7", "河北省");
+            Put(b, "E8", "唐山市");
+            Put(b, "C9", "唐山药检所");
+            Put(b, "C11", "处级");
+            Put(b, "C15", "省局属");
+            Put(b, "C16", "否");
+            Put(b, "C17", "药品");
+            Put(b, "C19", "国家级机构");
+            Put(b, "C20", "是");
+            Put(b, "C26", "检验检测 （60%）、教育培训 （40%）");
+            Put(b, "C27", "公益一类");
+            Put(b, "E126", "是");
+            foreach (string cell in "B57 B44 C89 C97 C102 B119 B136 B151 B160".Split(' ')) Put(b, cell, "无");
+            ISheet training = book.CreateSheet("教育培训机构情况");
+            Put(training, "B6", "5班/200人次");
+            foreach (string cell in "D6 F6 H6 J6 L6".Split(' ')) Put(training, cell, "无");
+            string file = Path.Combine(folder, "唐山药检所.xls");
+            using (FileStream f = File.Create(file)) book.Write(f);
+            return file;
+        }
+
+        [Fact]
+        public void CardImport_StoresUnitAndSections()
+        {
+            TestDatabase.Fresh();
+            Pick("openFileDialog", "FileName", MakeCardWorkbook(Folder("import")));
+            FormDriver.Answer(delegate { ExcelHelperForRead.ReadExcel(Progress); });
+            TRenshiBaseInfo.Base_id = TRenshiBaseInfoDAO.getBaseIdForUnit("唐山药检所");
+            DataRow unit = TRenshiBaseInfoDAO.getBaseInfoAllColumnList(new TRenshiBaseInfo(), -1).Tables[0].Rows[0];
+            Assert.Equal("R0001", unit["base_org_code"]);
+            Assert.Equal("130200", unit["base_area"]);
+            Assert.Equal("3", unit["base_org_level"]);
+            Assert.Equal(15L, unit["base_b21"]);
+            Assert.Equal("60", unit["base_org_seq_p1"]);
+            Assert.Equal("5班/200人次", TSeqJypxDAO.getTSeqJypx(TRenshiBaseInfo.Base_id).Tables[0].Rows[0]["jypx_a1"]);
+        }
     }
 }
