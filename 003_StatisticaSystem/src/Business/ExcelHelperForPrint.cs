@@ -68,11 +68,9 @@ namespace StatisticaSystem.Business
                 foreach (string fileInput in FileHelper.GetTempExcelPath(tempPath))
                 {
                     xlwb = xla.Workbooks.Add(fileInput);
-                    // Sheet count is read from the first open workbook, not from xlwb, so later
-                    // workbooks print as many sheets as the first one has.
-                    for (int i = 0; i < xla.Workbooks[1].Worksheets.Count; i++)
+                    for (int i = 0; i < xlwb.Worksheets.Count; i++)
                     {
-                        InputExcelProgressBarDelegate(progressBar, i, xla.Workbooks[1].Worksheets.Count);
+                        InputExcelProgressBarDelegate(progressBar, i, xlwb.Worksheets.Count);
                         aSheet = (excel.Worksheet)xlwb.Worksheets[i + 1];
 
                         // 打印表，1表示打印的份数

@@ -100,7 +100,7 @@ namespace StatisticaSystem.Business
             i = Convert.ToString(rang.Formula).Trim().IndexOf("）%");
             // "合格率：" is 4 characters plus the bracket, hence the offset of 5. A decimal pass rate
             // such as 98.5 makes Convert.ToInt32 throw, because only integers are accepted.
-            tSeqJyjc.Jyjc_b13 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
+            tSeqJyjc.Jyjc_b13 = Convert.ToSingle(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
 
             rang = sheet.get_Range("A15", Type.Missing);
             e = Convert.ToString(rang.Formula).Trim().IndexOf("（");
@@ -111,7 +111,7 @@ namespace StatisticaSystem.Business
             tSeqJyjc.Jyjc_b22 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 4, i - e - 4));
             e = Convert.ToString(rang.Formula).Trim().IndexOf("合格率：");
             i = Convert.ToString(rang.Formula).Trim().IndexOf("）%");
-            tSeqJyjc.Jyjc_b23 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
+            tSeqJyjc.Jyjc_b23 = Convert.ToSingle(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
 
             rang = sheet.get_Range("A16", Type.Missing);
             e = Convert.ToString(rang.Formula).Trim().IndexOf("：");
@@ -134,7 +134,7 @@ namespace StatisticaSystem.Business
                 tSeqJyjc.Jyjc_b32 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 4, i - e - 4));
                 e = Convert.ToString(rang.Formula).Trim().IndexOf("合格率：");
                 i = Convert.ToString(rang.Formula).Trim().IndexOf("）%");
-                tSeqJyjc.Jyjc_b33 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
+                tSeqJyjc.Jyjc_b33 = Convert.ToSingle(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
             }
 
             rang = sheet.get_Range("A18", Type.Missing);
@@ -146,7 +146,7 @@ namespace StatisticaSystem.Business
             tSeqJyjc.Jyjc_b42 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 4, i - e - 4));
             e = Convert.ToString(rang.Formula).Trim().IndexOf("合格率：");
             i = Convert.ToString(rang.Formula).Trim().IndexOf("）%");
-            tSeqJyjc.Jyjc_b43 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
+            tSeqJyjc.Jyjc_b43 = Convert.ToSingle(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
 
             rang = sheet.get_Range("A19", Type.Missing);
             e = Convert.ToString(rang.Formula).Trim().IndexOf("（");
@@ -157,7 +157,7 @@ namespace StatisticaSystem.Business
             tSeqJyjc.Jyjc_b52 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 4, i - e - 4));
             e = Convert.ToString(rang.Formula).Trim().IndexOf("合格率：");
             i = Convert.ToString(rang.Formula).Trim().IndexOf("）%");
-            tSeqJyjc.Jyjc_b53 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
+            tSeqJyjc.Jyjc_b53 = Convert.ToSingle(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
 
             rang = sheet.get_Range("A20", Type.Missing);
             e = Convert.ToString(rang.Formula).Trim().IndexOf("（");
@@ -168,7 +168,7 @@ namespace StatisticaSystem.Business
             tSeqJyjc.Jyjc_b62 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 4, i - e - 4));
             e = Convert.ToString(rang.Formula).Trim().IndexOf("合格率：");
             i = Convert.ToString(rang.Formula).Trim().IndexOf("）%");
-            tSeqJyjc.Jyjc_b63 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
+            tSeqJyjc.Jyjc_b63 = Convert.ToSingle(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
 
             rang = sheet.get_Range("A21", Type.Missing);
             e = Convert.ToString(rang.Formula).Trim().IndexOf("（");
@@ -179,7 +179,7 @@ namespace StatisticaSystem.Business
             tSeqJyjc.Jyjc_b72 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 4, i - e - 4));
             e = Convert.ToString(rang.Formula).Trim().IndexOf("合格率：");
             i = Convert.ToString(rang.Formula).Trim().IndexOf("）%");
-            tSeqJyjc.Jyjc_b73 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
+            tSeqJyjc.Jyjc_b73 = Convert.ToSingle(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
 
             rang = sheet.get_Range("A22", Type.Missing);
             e = Convert.ToString(rang.Formula).Trim().IndexOf("（");
@@ -190,7 +190,7 @@ namespace StatisticaSystem.Business
             tSeqJyjc.Jyjc_b82 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 4, i - e - 4));
             e = Convert.ToString(rang.Formula).Trim().IndexOf("合格率：");
             i = Convert.ToString(rang.Formula).Trim().IndexOf("）%");
-            tSeqJyjc.Jyjc_b83 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
+            tSeqJyjc.Jyjc_b83 = Convert.ToSingle(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
 
             rang = sheet.get_Range("A23", Type.Missing);
             e = Convert.ToString(rang.Formula).Trim().IndexOf("验证次数：（");
@@ -199,7 +199,7 @@ namespace StatisticaSystem.Business
             tSeqJyjc.Jyjc_b91 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 6, i - e - 6));
             e = Convert.ToString(rang.Formula).Trim().IndexOf("合格率：");
             i = Convert.ToString(rang.Formula).Trim().IndexOf("）%");
-            tSeqJyjc.Jyjc_b92 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
+            tSeqJyjc.Jyjc_b92 = Convert.ToSingle(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
 
             rang = sheet.get_Range("A25", Type.Missing);
             e = Convert.ToString(rang.Formula).Trim().IndexOf("科研任务（");
@@ -210,7 +210,7 @@ namespace StatisticaSystem.Business
             i = Convert.ToString(rang.Formula).Trim().IndexOf("）万元");
             // "）万元" marks the end, so the funding figure must be a whole number of units with no
             // decimals.
-            tSeqJyjc.Jyjc_c12 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
+            tSeqJyjc.Jyjc_c12 = Convert.ToSingle(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
 
             rang = sheet.get_Range("A26", Type.Missing);
             e = Convert.ToString(rang.Formula).Trim().IndexOf("获奖课题（");

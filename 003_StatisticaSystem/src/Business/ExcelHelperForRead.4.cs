@@ -64,7 +64,7 @@ namespace StatisticaSystem.Business
             }
             else
             {
-                rang = sheet.get_Range("G5");
+                rang = sheet.get_Range("G4");
                 tSeqXxfw.Xxfw_a21 = Convert.ToString(GetYesOrNo(Convert.ToString(rang.Formula)));
 
                 tSeqXxfw.Xxfw_a211 = "";

@@ -283,7 +283,7 @@ namespace StatisticaSystem.Business
                 if (baseInfo.Base_org_seq12.Equals("1"))
                 {
                     rang = (excel.Range)sheet.get_Range("BD" + i, Type.Missing);
-                    baseInfo.Base_org_seq_p12 = (Convert.ToString(rang.Formula) == "") ? "" : Convert.ToString(rang.Formula);
+                    baseInfo.Base_org_seq_other = (Convert.ToString(rang.Formula) == "") ? "" : Convert.ToString(rang.Formula);
                 }
 
                 //现有队伍

@@ -35,7 +35,7 @@ namespace StatisticaSystem.Business
 
                 // Rows are matched to units only by this ID. The delete and insert below both use
                 // it, so a row whose name resolves to the wrong unit replaces that unit's record.
-                if (TRenshiBaseInfo.Base_id.ToString() == "" && TRenshiBaseInfo.Base_id.ToString() == null)
+                if (TRenshiBaseInfo.Base_id == 0)
                 {
                     continue;
                 }
@@ -204,7 +204,7 @@ namespace StatisticaSystem.Business
                 //根据单位名称获取相关单位的ID
                 TRenshiBaseInfo.Base_id = TRenshiBaseInfoDAO.getBaseIdForUnit(Convert.ToString(rang.Formula) == "" ? "" : Convert.ToString(rang.Formula));
 
-                if (TRenshiBaseInfo.Base_id.ToString() == "" && TRenshiBaseInfo.Base_id.ToString() == null)
+                if (TRenshiBaseInfo.Base_id == 0)
                 {
                     continue;
                 }
@@ -272,7 +272,7 @@ namespace StatisticaSystem.Business
                 //根据单位名称获取相关单位的ID
                 TRenshiBaseInfo.Base_id = TRenshiBaseInfoDAO.getBaseIdForUnit(Convert.ToString(rang.Formula) == "" ? "" : Convert.ToString(rang.Formula));
 
-                if (TRenshiBaseInfo.Base_id.ToString() == "" && TRenshiBaseInfo.Base_id.ToString() == null)
+                if (TRenshiBaseInfo.Base_id == 0)
                 {
                     continue;
                 }

@@ -30,7 +30,7 @@ namespace StatisticaSystem.Business
                 // TRenshiBaseInfo.Base_id is shared static state and is left holding the id of the
                 // last row processed.
                 TRenshiBaseInfo.Base_id = DAO.TRenshiBaseInfoDAO.getBaseIdForUnit(Convert.ToString(rang.Formula) == "" ? "" : Convert.ToString(rang.Formula));
-                if (TRenshiBaseInfo.Base_id.ToString() == "" || TRenshiBaseInfo.Base_id.ToString() == null)
+                if (TRenshiBaseInfo.Base_id == 0)
                 {
                     // Rows whose unit cannot be resolved are skipped without a warning and without
                     // touching the database.

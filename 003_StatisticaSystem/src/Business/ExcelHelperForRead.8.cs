@@ -35,7 +35,7 @@ namespace StatisticaSystem.Business
                 TRenshiBaseInfo.Base_id = TRenshiBaseInfoDAO.getBaseIdForUnit(rang.Formula.ToString() == "" ? "" : rang.Formula.ToString());
                 // The body below runs the delete, the parse and the insert for the row, all keyed
                 // by the Base_id found above.
-                if (!TRenshiBaseInfo.Base_id.ToString().Equals("") || TRenshiBaseInfo.Base_id.ToString() != null)
+                if (TRenshiBaseInfo.Base_id != 0)
                 {
                     // The unit's stored assessment is deleted before any cell of the row is
                     // parsed. If a later int.Parse throws, the old record is already gone and no
@@ -388,7 +388,7 @@ namespace StatisticaSystem.Business
                     if (TSeqRzjcObj.TextT16.Equals("1"))
                     {
                         rang = sheet.get_Range("FF" + i.ToString(), Type.Missing);
-                        TSeqRzjcObj.TextT17 = GetYesOrNo(rang).ToString();
+                        TSeqRzjcObj.TextT17 = Convert.ToString(rang.Formula);
                     }
                     // Columns FG to FL fill TextT21 to TextT26 the same way as the first yes/no
                     // block.
@@ -409,7 +409,7 @@ namespace StatisticaSystem.Business
                     if (TSeqRzjcObj.TextT26.Equals("1"))
                     {
                         rang = sheet.get_Range("FM" + i.ToString(), Type.Missing);
-                        TSeqRzjcObj.TextT27 = GetYesOrNo(rang).ToString();
+                        TSeqRzjcObj.TextT27 = Convert.ToString(rang.Formula);
                     }
                     // Only the insert is guarded. A failed insert shows one warning for that row,
                     // and the loop goes on with the next row. The record deleted above for that

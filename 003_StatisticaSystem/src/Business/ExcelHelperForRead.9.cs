@@ -36,7 +36,7 @@ namespace StatisticaSystem.Business
                 // Formula returns the cell's formula text, not its computed value. A cell holding
                 // a formula therefore gives the formula string here, and in every read below.
                 TRenshiBaseInfo.Base_id = TRenshiBaseInfoDAO.getBaseIdForUnit(Convert.ToString(rang.Formula) == "" ? "" : Convert.ToString(rang.Formula));
-                if (TRenshiBaseInfo.Base_id.ToString() != "" || TRenshiBaseInfo.Base_id.ToString() != null)
+                if (TRenshiBaseInfo.Base_id != 0)
                 {
                     // Deleting before parsing makes a re-import replace the unit's earlier record
                     // rather than add a second one. The new record is written only at the end of
@@ -426,9 +426,13 @@ namespace StatisticaSystem.Business
                     break;
                 default:
                     result = 7;
+                    // 其他（x）: the text in brackets is the other level
+                    string text = Convert.ToString(rang.Formula);
+                    int start = text.IndexOf("（");
+                    int end = text.LastIndexOf("）");
+                    leavel = start >= 0 && end > start ? text.Substring(start + 1, end - start - 1) : "";
                     break;
             }
-            // leavel is never assigned, so Base_org_level_other is always set to the empty string.
             baseinfo.Base_org_level_other = leavel;
             return result;
         }

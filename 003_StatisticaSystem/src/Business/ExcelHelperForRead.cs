@@ -189,7 +189,7 @@ namespace StatisticaSystem.Business
              DataSet ds=TRenshiBaseInfoDAO.getCode(baseinfo.Base_org_code);
              if (ds.Tables[0].Rows.Count != 0)
              {
-                 TRenshiBaseInfoDAO.deletebaseInfo(baseinfo.Base_org_code);
+                 TRenshiBaseInfoDAO.deletebaseInfo(Convert.ToInt32(TRenshiBaseInfoDAO.getBaseId(baseinfo.Base_org_code).Tables[0].Rows[0]["base_id"]));
 
              }
              rang = sheet.get_Range("A3");
@@ -213,7 +213,7 @@ namespace StatisticaSystem.Business
              baseinfo.Base_shi_checkman = Convert.ToString(rang.Formula);//市级联络人
 
              rang = sheet.get_Range("K5");
-             baseinfo.Base_shi_checkman = Convert.ToString(rang.Formula);//市级联络人电话
+             baseinfo.Base_shi_checkphone = Convert.ToString(rang.Formula);//市级联络人电话
 
              rang = sheet.get_Range("E7");
              baseinfo.Base_sheng = Convert.ToString(rang.Formula);//省

@@ -68,10 +68,8 @@ namespace StatisticaSystem.Business
             // separator.
             string file = path + dt.Rows[j]["base_unit_name"] + dt.Rows[j]["base_id"] + ".xls";
 
-            // The template is read from the working directory, while the temp copy is deleted
-            // below from the startup path. The two are only the same folder when the program is
-            // started from its own folder.
-            FileInfo fileTemplete = new FileInfo(Directory.GetCurrentDirectory() + "/Config/templete.xls");
+            // The template, its temp copy and the copy's clean-up all use the startup path.
+            FileInfo fileTemplete = new FileInfo(Application.StartupPath + "/Config/templete.xls");
             excel.Application excelApp = new excel.ApplicationClass();
             if (excelApp == null)
             {
@@ -90,7 +88,7 @@ namespace StatisticaSystem.Business
                 // without saving below, so the template on disk is not changed.
                 excel.Workbook workbook = excelApp.Workbooks.Open(fileTemplete.FullName, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
                 //备份模板
-                workbook.SaveCopyAs(Directory.GetCurrentDirectory() + "/Config/templete_temp.xls");
+                workbook.SaveCopyAs(Application.StartupPath + "/Config/templete_temp.xls");
 
                 excel.Sheets workSheets = workbook.Sheets;
                 excel.Range worksheetRange=null;
@@ -137,11 +135,11 @@ namespace StatisticaSystem.Business
                     excel.Worksheet worksheetTable = worksheet;
                     switch (worksheet.Name)
                     {
-                        // Only this case uses the outer dt, and it always reads row 0. That is the
-                        // first unit in the list, not row j, so every unit's file gets the first
-                        // unit's basic data.
+                        // GetExcelBaseData reads row 0, so it gets a table holding row j only.
                         case "基本情况":
-                            worksheetRange = GetExcelBaseData(worksheetRange, dt, worksheetTable);
+                            DataTable unitRow = dt.Clone();
+                            unitRow.ImportRow(dt.Rows[j]);
+                            worksheetRange = GetExcelBaseData(worksheetRange, unitRow, worksheetTable);
                             break;
                         case "认证检查机构能力评估":
                             worksheetRange = GetExcelRzjcData(worksheetRange, dtRzjcData, worksheetTable);
@@ -373,7 +371,7 @@ namespace StatisticaSystem.Business
             }
             if (dt.Rows[0]["spare1"].ToString() == "1")
             {
-                temp += "稽查机构  ";
+                temp += "稽查执法  ";
             }
             if (dt.Rows[0]["base_org_seq12"].ToString() == "1")
             {
@@ -473,7 +471,7 @@ namespace StatisticaSystem.Business
             }
             if (dt.Rows[0]["spare1"].ToString() == "1")
             {
-                temp += "稽查机构 （" + dt.Rows[0]["spare2"] + "%）、";
+                temp += "稽查执法 （" + dt.Rows[0]["spare2"] + "%）、";
             }
             if (dt.Rows[0]["base_org_seq12"].ToString() == "1")
             {
@@ -949,14 +947,14 @@ namespace StatisticaSystem.Business
         {
                 if (dtPjjc.Rows.Count > 0)
                 {
-                    // Sheet name and headings are rewritten here. So this sheet's text comes from
-                    // code, and 2011 is fixed in the wording of the items.
+                    // Sheet name and headings are rewritten here, so this sheet's text comes from
+                    // code; the year of each group comes from pjjc_a1 / pjjc_b1.
                     worksheet5.Name = "药品评价、不良反应能力水平情况";
                     worksheet5.Cells[1, 1] = "药品评价、不良反应能力水平情况";
                     worksheet5.Cells[2, 1] = "1、药品不良反应监测和评价：";
                     // Stored counts and percentages are dropped into fixed sentences as they are.
                     // A null value gives an empty gap in the sentence.
-                    worksheet5.Cells[3, 1] = "（1）2011年收到药品不良反应/事件报告" + dtPjjc.Rows[0]["pjjc_a2"] + "份，较上一年度同比增长（or下降）" + dtPjjc.Rows[0]["pjjc_a3"] + "%；其中新的和严重的不良反应/事件报告" + dtPjjc.Rows[0]["pjjc_a4"] + "份（占" + dtPjjc.Rows[0]["pjjc_a5"] + "%）。";
+                    worksheet5.Cells[3, 1] = "（1）" + dtPjjc.Rows[0]["pjjc_a1"] + "年收到药品不良反应/事件报告" + dtPjjc.Rows[0]["pjjc_a2"] + "份，较上一年度同比增长（or下降）" + dtPjjc.Rows[0]["pjjc_a3"] + "%；其中新的和严重的不良反应/事件报告" + dtPjjc.Rows[0]["pjjc_a4"] + "份（占" + dtPjjc.Rows[0]["pjjc_a5"] + "%）。";
                     worksheet5.Cells[4, 1] = "（2）对" + dtPjjc.Rows[0]["pjjc_a6"] + "份报告进行审核和关联性评价；对" + dtPjjc.Rows[0]["pjjc_a7"] + "例死亡病例进行现场调查。";
                     worksheet5.Cells[5, 1] = "（3）收到和审核定期安全性更新报告（PSUR）" + dtPjjc.Rows[0]["pjjc_a8"] + "份。";
                     worksheet5.Cells[6, 1] = "（4）收到和审核境外药品不良反应监测病例报告" + dtPjjc.Rows[0]["pjjc_a9"] + "份。";
@@ -966,7 +964,7 @@ namespace StatisticaSystem.Business
                     worksheet5.Cells[10, 1] = "（8）对" + dtPjjc.Rows[0]["pjjc_a13"] + "个品种进行了再评价，提出风险控制措施。";
                     worksheet5.Cells[11, 1] = "（9）制定和发布指导原则" + dtPjjc.Rows[0]["pjjc_a14"] + "个。";
                     worksheet5.Cells[13, 1] = "2、医疗器械不良事件监测和再评价";
-                    worksheet5.Cells[14, 1] = "（1）2011年年收到可疑医疗器械不良事件报告" + dtPjjc.Rows[0]["pjjc_b2"] + "份，较上一年度同比增长（or下降）" + dtPjjc.Rows[0]["pjjc_b3"] + "%；其中新的和严重的不良反应/事件报告" + dtPjjc.Rows[0]["pjjc_b4"] + "份（占" + dtPjjc.Rows[0]["pjjc_b5"] + "%）。";
+                    worksheet5.Cells[14, 1] = "（1）" + dtPjjc.Rows[0]["pjjc_b1"] + "年年收到可疑医疗器械不良事件报告" + dtPjjc.Rows[0]["pjjc_b2"] + "份，较上一年度同比增长（or下降）" + dtPjjc.Rows[0]["pjjc_b3"] + "%；其中新的和严重的不良反应/事件报告" + dtPjjc.Rows[0]["pjjc_b4"] + "份（占" + dtPjjc.Rows[0]["pjjc_b5"] + "%）。";
                     worksheet5.Cells[15, 1] = "（2）对" + dtPjjc.Rows[0]["pjjc_b6"] + "份报告进行审核和关联性评价；对" + dtPjjc.Rows[0]["pjjc_b7"] + "例死亡病例进行现场调查。";
                     worksheet5.Cells[16, 1] = "（3）24小时监测国外监管网站，获取安全性信息" + dtPjjc.Rows[0]["pjjc_b8"] + "个。";
                     worksheet5.Cells[17, 1] = "（4）对" + dtPjjc.Rows[0]["pjjc_b9"] + "个品种不良事件进行重点监测。";
@@ -1207,8 +1205,7 @@ namespace StatisticaSystem.Business
 
                 object missing = System.Reflection.Missing.Value;
                 excelApp.Workbooks.Add(missing);
-                // This template is read from the startup path, unlike outPutAllDataForExcel's
-                // sibling, which reads the working directory.
+                // This template is read from the startup path, like outPutExcel's.
                 FileInfo fileTemplete = new FileInfo(System.Windows.Forms.Application.StartupPath + "/Config/templete2.xls");
                 workbook = excelApp.Workbooks.Open(fileTemplete.FullName, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
                 //备份模板

@@ -7,6 +7,7 @@ namespace StatisticaSystem.UI
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
+    using System.Threading;
     using System.Windows.Forms;
 
     /// <summary>
@@ -19,6 +20,14 @@ namespace StatisticaSystem.UI
         private ToolStripButton toolStripButtonNew;
         private ToolStripButton toolStripButtonEdit;
         private ToolStripButton toolStripButtonDelete;
+        private ToolStripButton toolStripButtonImport;
+        private ToolStripButton toolStripButtonImportAll;
+        private ToolStripButton toolStripButtonExport;
+        private ToolStripButton toolStripButtonExportAll;
+        private ToolStripButton toolStripButtonExportStatistics;
+        private ToolStripButton toolStripButtonPrint;
+        private ToolStripButton toolStripButtonPrintPreview;
+        private ThreadEventArgs threadEventArgs = new ThreadEventArgs();
         private ToolStripButton toolStripButtonExit;
         private TreeView treeView1;
         private Panel panel1;
@@ -31,6 +40,183 @@ namespace StatisticaSystem.UI
         public MainForm()
         {
             this.InitializeComponent();
+            this.threadEventArgs.OnStartInputExcel += new ThreadEventArgs.StartInputExcelEventHandler(this.JobStarted);
+            this.threadEventArgs.OnEndInputExcel += new ThreadEventArgs.EndInputExcelEventHandler(this.JobEnded);
+            this.threadEventArgs.OnStartOutputExcel += new ThreadEventArgs.StartOutputExcelEventHandler(this.JobStarted);
+            this.threadEventArgs.OnEndOutputExcel += new ThreadEventArgs.EndOutputExcelEventHandler(this.JobEnded);
+            this.threadEventArgs.OnStartPrint += new ThreadEventArgs.StartPrintEventHandler(this.JobStarted);
+            this.threadEventArgs.OnEndPrint += new ThreadEventArgs.EndPrintEventHandler(this.JobEnded);
+            this.threadEventArgs.OnStartPrintPrvew += new ThreadEventArgs.StartPrintPrvewEventHandler(this.JobStarted);
+            this.threadEventArgs.OnEndPrintPrvew += new ThreadEventArgs.EndPrintPrvewEventHandler(this.JobEnded);
+        }
+
+        /// <summary>
+        /// 作业开始：进度条显示，工具栏不可用（事件在作业线程上引发）
+        /// </summary>
+        private void JobStarted(object sender, EventArgs e)
+        {
+            this.BeginInvoke((MethodInvoker)delegate
+            {
+                this.toolStrip1.Enabled = false;
+                this.progressBar1.Value = 0;
+                this.progressBar1.Visible = true;
+            });
+        }
+
+        private void JobEnded(object sender, EventArgs e)
+        {
+            this.BeginInvoke((MethodInvoker)delegate
+            {
+                this.progressBar1.Visible = false;
+                this.toolStrip1.Enabled = true;
+                this.RefreshList();
+            });
+        }
+
+        /// <summary>
+        /// 在后台线程中执行作业，前后引发ThreadEventArgs的开始和完成事件，界面线程保持空闲
+        /// </summary>
+        private Thread RunJob(MethodInvoker start, MethodInvoker job, MethodInvoker end)
+        {
+            Thread thread = new Thread(delegate()
+            {
+                start();
+                try
+                {
+                    job();
+                }
+                finally
+                {
+                    end();
+                }
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            return thread;
+        }
+
+        /// <summary>
+        /// 选中单位的全部字段（每个单位一行）
+        /// </summary>
+        private DataTable SelectedUnits()
+        {
+            DataTable dt = null;
+            foreach (DataGridViewRow row in this.dataGridView1.SelectedRows)
+            {
+                TRenshiBaseInfo.Base_id = Convert.ToInt32(row.Cells["base_id"].Value);
+                DataTable one = TRenshiBaseInfoDAO.getBaseInfoAllColumnList(new TRenshiBaseInfo(), -1).Tables[0];
+                if (dt == null)
+                {
+                    dt = one;
+                }
+                else
+                {
+                    dt.Merge(one);
+                }
+            }
+            if (dt == null)
+            {
+                MessageBox.Show("请先选择一个单位！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            return dt;
+        }
+
+        private void toolStripButtonImport_Click(object sender, EventArgs e)
+        {
+            FileHelper.OpenFile(1);
+            if (FileHelper.IsOpenOk())
+            {
+                this.RunJob(this.threadEventArgs.RunStartInputExcel, delegate { ExcelHelperForRead.ReadExcel(this.progressBar1); }, this.threadEventArgs.RunEndInputExcel);
+            }
+        }
+
+        private void toolStripButtonImportAll_Click(object sender, EventArgs e)
+        {
+            FileHelper.OpenFile(1);
+            if (FileHelper.IsOpenOk())
+            {
+                this.RunJob(this.threadEventArgs.RunStartInputExcel, delegate { ExcelHelperForRead.inPutAllStaticsExcel(this.progressBar1); }, this.threadEventArgs.RunEndInputExcel);
+            }
+        }
+
+        private void toolStripButtonExport_Click(object sender, EventArgs e)
+        {
+            DataTable dt = this.SelectedUnits();
+            if (dt != null && FileHelper.IsFolderOk())
+            {
+                string path = FileHelper.GetFileFullPath();
+                this.RunJob(this.threadEventArgs.RunStartOutputExcel, delegate { ExcelHelperForWrite.outPutExcel(dt, path, this.progressBar1); }, this.threadEventArgs.RunEndOutputExcel);
+            }
+        }
+
+        private void toolStripButtonExportAll_Click(object sender, EventArgs e)
+        {
+            FileHelper.SaveFile(1, "");
+            if (FileHelper.IsSaveOk())
+            {
+                string path = FileHelper.GetSavePath();
+                DataTable dt = TRenshiBaseInfoDAO.getBaseInfoListForExport().Tables[0];
+                this.RunJob(this.threadEventArgs.RunStartOutputExcel, delegate { ExcelHelperForWrite.outPutAllDataForExcel(dt, path, this.progressBar1); }, this.threadEventArgs.RunEndOutputExcel);
+            }
+        }
+
+        private void toolStripButtonExportStatistics_Click(object sender, EventArgs e)
+        {
+            if (FileHelper.IsFolderOk())
+            {
+                TRenshiBaseInfo baseInfo = new TRenshiBaseInfo();
+                baseInfo.Base_area = TRenshiAreaDict.Area_code;
+                DataTable dt = TRenshiBaseInfoDAO.doAllStatistics(baseInfo).Tables[0];
+                string path = FileHelper.GetFileFullPath();
+                this.RunJob(this.threadEventArgs.RunStartOutputExcel, delegate { ExcelHelperForWrite.outPutAllStaticsExcel(dt, path, this.progressBar1, "1"); }, this.threadEventArgs.RunEndOutputExcel);
+            }
+        }
+
+        /// <summary>
+        /// 选中单位的报表先导出到程序目录下的tempfile，打印或预览后删除该目录
+        /// </summary>
+        private void PrintSelected(bool preview)
+        {
+            DataTable dt = this.SelectedUnits();
+            if (dt == null)
+            {
+                return;
+            }
+            string tempPath = Application.StartupPath + "\\tempfile";
+            FileHelper.DeleteTempExcelFile(tempPath);
+            FileHelper.CreateFound(tempPath);
+            MethodInvoker job = delegate
+            {
+                ExcelHelperForWrite.outPutExcel(dt, tempPath + "\\", this.progressBar1);
+                if (preview)
+                {
+                    ExcelHelperForPrint.PrintView(1);
+                }
+                else
+                {
+                    ExcelHelperForPrint.PrintOut(this.progressBar1);
+                }
+                FileHelper.DeleteTempExcelFile(tempPath);
+            };
+            if (preview)
+            {
+                this.RunJob(this.threadEventArgs.RunStartPrintPrevw, job, this.threadEventArgs.RunEndPrintPrevw);
+            }
+            else
+            {
+                this.RunJob(this.threadEventArgs.RunStartPrint, job, this.threadEventArgs.RunEndPrint);
+            }
+        }
+
+        private void toolStripButtonPrint_Click(object sender, EventArgs e)
+        {
+            this.PrintSelected(false);
+        }
+
+        private void toolStripButtonPrintPreview_Click(object sender, EventArgs e)
+        {
+            this.PrintSelected(true);
         }
 
         private void MainForm_Load(object sender, EventArgs e)
@@ -151,6 +337,14 @@ namespace StatisticaSystem.UI
             this.toolStripButtonNew = new ToolStripButton();
             this.toolStripButtonEdit = new ToolStripButton();
             this.toolStripButtonDelete = new ToolStripButton();
+            this.toolStripButtonImport = new ToolStripButton();
+            this.toolStripButtonImportAll = new ToolStripButton();
+            this.toolStripButtonExport = new ToolStripButton();
+            this.toolStripButtonExportAll = new ToolStripButton();
+            this.toolStripButtonExportStatistics = new ToolStripButton();
+            this.toolStripButtonPrint = new ToolStripButton();
+            this.toolStripButtonPrintPreview = new ToolStripButton();
+
             this.toolStripButtonExit = new ToolStripButton();
             this.treeView1 = new TreeView();
             this.panel1 = new Panel();
@@ -163,7 +357,7 @@ namespace StatisticaSystem.UI
             this.panel1.SuspendLayout();
             ((ISupportInitialize)this.dataGridView1).BeginInit();
             this.SuspendLayout();
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButtonNew, this.toolStripButtonEdit, this.toolStripButtonDelete, this.toolStripButtonExit });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButtonNew, this.toolStripButtonEdit, this.toolStripButtonDelete, this.toolStripButtonImport, this.toolStripButtonImportAll, this.toolStripButtonExport, this.toolStripButtonExportAll, this.toolStripButtonExportStatistics, this.toolStripButtonPrint, this.toolStripButtonPrintPreview, this.toolStripButtonExit });
             this.toolStrip1.Location = new Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new Size(984, 25);
@@ -180,6 +374,34 @@ namespace StatisticaSystem.UI
             this.toolStripButtonDelete.Name = "toolStripButtonDelete";
             this.toolStripButtonDelete.Text = "删除";
             this.toolStripButtonDelete.Click += new EventHandler(this.toolStripButtonDelete_Click);
+            this.toolStripButtonImport.Image = Properties.Resources.door_in;
+            this.toolStripButtonImport.Name = "toolStripButtonImport";
+            this.toolStripButtonImport.Text = "导入";
+            this.toolStripButtonImport.Click += new EventHandler(this.toolStripButtonImport_Click);
+            this.toolStripButtonImportAll.Image = Properties.Resources.door_in;
+            this.toolStripButtonImportAll.Name = "toolStripButtonImportAll";
+            this.toolStripButtonImportAll.Text = "导入汇总";
+            this.toolStripButtonImportAll.Click += new EventHandler(this.toolStripButtonImportAll_Click);
+            this.toolStripButtonExport.Image = Properties.Resources.page_white_excel;
+            this.toolStripButtonExport.Name = "toolStripButtonExport";
+            this.toolStripButtonExport.Text = "导出";
+            this.toolStripButtonExport.Click += new EventHandler(this.toolStripButtonExport_Click);
+            this.toolStripButtonExportAll.Image = Properties.Resources.page_white_excel;
+            this.toolStripButtonExportAll.Name = "toolStripButtonExportAll";
+            this.toolStripButtonExportAll.Text = "导出汇总";
+            this.toolStripButtonExportAll.Click += new EventHandler(this.toolStripButtonExportAll_Click);
+            this.toolStripButtonExportStatistics.Image = Properties.Resources.page_white_excel;
+            this.toolStripButtonExportStatistics.Name = "toolStripButtonExportStatistics";
+            this.toolStripButtonExportStatistics.Text = "导出统计表";
+            this.toolStripButtonExportStatistics.Click += new EventHandler(this.toolStripButtonExportStatistics_Click);
+            this.toolStripButtonPrint.Image = Properties.Resources.printer;
+            this.toolStripButtonPrint.Name = "toolStripButtonPrint";
+            this.toolStripButtonPrint.Text = "打印";
+            this.toolStripButtonPrint.Click += new EventHandler(this.toolStripButtonPrint_Click);
+            this.toolStripButtonPrintPreview.Image = Properties.Resources.printprvew;
+            this.toolStripButtonPrintPreview.Name = "toolStripButtonPrintPreview";
+            this.toolStripButtonPrintPreview.Text = "打印预览";
+            this.toolStripButtonPrintPreview.Click += new EventHandler(this.toolStripButtonPrintPreview_Click);
             this.toolStripButtonExit.Image = Properties.Resources.door_in;
             this.toolStripButtonExit.Name = "toolStripButtonExit";
             this.toolStripButtonExit.Text = "退出";
