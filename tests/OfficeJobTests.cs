@@ -203,5 +203,29 @@ namespace StatisticaSystem.Tests
             Assert.Equal("60", unit["base_org_seq_p1"]);
             Assert.Equal("5班/200人次", TSeqJypxDAO.getTSeqJypx(TRenshiBaseInfo.Base_id).Tables[0].Rows[0]["jypx_a1"]);
         }
+
+        [Fact]
+        public void MainWindowPrint_ExportsSelectedCardsAndSpoolsThem()
+        {
+            TestDatabase.Fresh();
+            AddUnit("戊检验所", "130100", "E5");
+            string spool = Folder("spool");
+            StatisticaSystem.UI.MainForm window = new StatisticaSystem.UI.MainForm();
+            window.Show();
+            DataGridView grid = FormDriver.Find<DataGridView>(window, "dataGridView1");
+            grid.Rows[0].Selected = true;
+            ToolStrip bar = FormDriver.Find<ToolStrip>(window, "toolStrip1");
+            FormDriver.Answer(delegate
+            {
+                foreach (ToolStripItem item in bar.Items) if (item.Text == "打印") item.PerformClick();
+                DateTime until = DateTime.Now.AddSeconds(20);
+                do { Application.DoEvents(); System.Threading.Thread.Sleep(20); } while ((!bar.Enabled || Directory.GetFiles(spool).Length == 0) && DateTime.Now < until);
+            });
+            string all = "";
+            foreach (string f in Directory.GetFiles(spool)) all += File.ReadAllText(f);
+            Assert.Contains("戊检验所", all);
+            Assert.False(Directory.Exists(Path.Combine(Application.StartupPath, "tempfile")));
+            window.Close();
+        }
     }
 }
