@@ -20,17 +20,17 @@ namespace StatisticaSystem.Business
         public static System.Drawing.Image BarChart(string title, string subTitle, int width, int height, DataSet chartData)
         {
 
-            // Only the first table is used. The maximum is taken over column 0 of every row, while
-            // the bars below use every column of row 0.
+            // Only the first table is used. The maximum is taken over the columns of row 0, the
+            // values the bars below draw.
             DataTable dt = chartData.Tables[0];
             // Starting at 0 means all-negative or all-zero data leaves the maximum at 0, and the
             // division in the bar height gives infinity or NaN.
             float maxValue = 0;
-            foreach (DataRow dr in dt.Rows)
+            foreach (DataColumn dc in dt.Columns)
             {
-                if (maxValue < Convert.ToSingle(dr[0]))
+                if (maxValue < Convert.ToSingle(dt.Rows[0][dc]))
                 {
-                    maxValue = Convert.ToSingle(dr[0]);
+                    maxValue = Convert.ToSingle(dt.Rows[0][dc]);
                 }
             }
 

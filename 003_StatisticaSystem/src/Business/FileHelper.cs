@@ -347,9 +347,8 @@ namespace StatisticaSystem.Business
         /// <param name="str"></param>
         /// <returns></returns>
         public static bool isEmptyString(string str){
-            // This condition is true for every input, including null, so the method always returns
-            // true.
-            if (str != null || str != "")
+            // True for null or "", so callers add their filter only for a real value.
+            if (str == null || str == "")
                 return true;
             else
                 return false;

@@ -28,6 +28,7 @@ namespace StatisticaSystem.UI
         private ToolStripButton toolStripButtonPrint;
         private ToolStripButton toolStripButtonPrintPreview;
         private ThreadEventArgs threadEventArgs = new ThreadEventArgs();
+        private ToolStripButton toolStripButtonStatistics;
         private ToolStripButton toolStripButtonExit;
         private TreeView treeView1;
         private Panel panel1;
@@ -317,6 +318,14 @@ namespace StatisticaSystem.UI
             }
         }
 
+        private void toolStripButtonStatistics_Click(object sender, EventArgs e)
+        {
+            using (StatForm statForm = new StatForm())
+            {
+                statForm.ShowDialog(this);
+            }
+        }
+
         private void toolStripButtonExit_Click(object sender, EventArgs e)
         {
             base.Close();
@@ -345,6 +354,7 @@ namespace StatisticaSystem.UI
             this.toolStripButtonPrint = new ToolStripButton();
             this.toolStripButtonPrintPreview = new ToolStripButton();
 
+            this.toolStripButtonStatistics = new ToolStripButton();
             this.toolStripButtonExit = new ToolStripButton();
             this.treeView1 = new TreeView();
             this.panel1 = new Panel();
@@ -357,7 +367,7 @@ namespace StatisticaSystem.UI
             this.panel1.SuspendLayout();
             ((ISupportInitialize)this.dataGridView1).BeginInit();
             this.SuspendLayout();
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButtonNew, this.toolStripButtonEdit, this.toolStripButtonDelete, this.toolStripButtonImport, this.toolStripButtonImportAll, this.toolStripButtonExport, this.toolStripButtonExportAll, this.toolStripButtonExportStatistics, this.toolStripButtonPrint, this.toolStripButtonPrintPreview, this.toolStripButtonExit });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButtonNew, this.toolStripButtonEdit, this.toolStripButtonDelete, this.toolStripButtonImport, this.toolStripButtonImportAll, this.toolStripButtonExport, this.toolStripButtonExportAll, this.toolStripButtonExportStatistics, this.toolStripButtonPrint, this.toolStripButtonPrintPreview, this.toolStripButtonStatistics, this.toolStripButtonExit });
             this.toolStrip1.Location = new Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new Size(984, 25);
@@ -402,6 +412,10 @@ namespace StatisticaSystem.UI
             this.toolStripButtonPrintPreview.Name = "toolStripButtonPrintPreview";
             this.toolStripButtonPrintPreview.Text = "打印预览";
             this.toolStripButtonPrintPreview.Click += new EventHandler(this.toolStripButtonPrintPreview_Click);
+            this.toolStripButtonStatistics.Image = Properties.Resources.help;
+            this.toolStripButtonStatistics.Name = "toolStripButtonStatistics";
+            this.toolStripButtonStatistics.Text = "统计分析";
+            this.toolStripButtonStatistics.Click += new EventHandler(this.toolStripButtonStatistics_Click);
             this.toolStripButtonExit.Image = Properties.Resources.door_in;
             this.toolStripButtonExit.Name = "toolStripButtonExit";
             this.toolStripButtonExit.Text = "退出";

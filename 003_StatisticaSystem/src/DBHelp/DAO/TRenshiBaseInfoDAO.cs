@@ -793,16 +793,16 @@ namespace StatisticaSystem.DBHelp.DAO
             string sql = "";
             if (tag == 1)
             {
-                // Applies the sequence percentage to the summed staffing. For example, a sum of
-                // 200 with a percentage of 25 gives 200*25/100 = 50.
-                sql += "select sum(base_b22)*base_org_seq_p" + seq + "/100 as '财政拨款',";
-                sql += "sum(base_b25)*base_org_seq_p" + seq + "/100 as '非财政拨款' ";
+                // Applies each unit's sequence percentage to its own staffing, then sums. For
+                // example, 200 staff at 25 gives 200*25/100 = 50.
+                sql += "select sum(base_b22*base_org_seq_p" + seq + "/100.0) as '财政拨款',";
+                sql += "sum(base_b25*base_org_seq_p" + seq + "/100.0) as '非财政拨款' ";
 
             }
             else if (tag == 2)
             {
-                sql += "select sum(base_b32)*base_org_seq_p" + seq + "/100 as '财政拨款',";
-                sql += "sum(base_b35)*base_org_seq_p" + seq + "/100 as '非财政拨款' ";
+                sql += "select sum(base_b32*base_org_seq_p" + seq + "/100.0) as '财政拨款',";
+                sql += "sum(base_b35*base_org_seq_p" + seq + "/100.0) as '非财政拨款' ";
             }
             sql += "from t_renshi_base_info where state='1' ";
             //行政区域
