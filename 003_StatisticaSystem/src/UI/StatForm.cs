@@ -237,7 +237,7 @@ namespace StatisticaSystem.UI
             this.radioButtonBar.Text = "柱状图";
             this.radioButtonBar.TabIndex = 5;
             this.radioButtonPie.AutoSize = true;
-            this.radioButtonPie.Location = new Point(300, 44);
+            this.radioButtonPie.Location = new Point(320, 44);
             this.radioButtonPie.Name = "radioButtonPie";
             this.radioButtonPie.Text = "饼图";
             this.radioButtonPie.TabIndex = 6;
