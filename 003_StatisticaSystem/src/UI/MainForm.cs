@@ -77,7 +77,7 @@ namespace StatisticaSystem.UI
         /// <summary>
         /// 在后台线程中执行作业，前后引发ThreadEventArgs的开始和完成事件，界面线程保持空闲
         /// </summary>
-        private Thread RunJob(MethodInvoker start, MethodInvoker job, MethodInvoker end)
+        internal static void RunJob(MethodInvoker start, MethodInvoker job, MethodInvoker end)
         {
             Thread thread = new Thread(delegate()
             {
@@ -94,7 +94,6 @@ namespace StatisticaSystem.UI
             thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            return thread;
         }
 
         /// <summary>
@@ -128,7 +127,7 @@ namespace StatisticaSystem.UI
             FileHelper.OpenFile(1);
             if (FileHelper.IsOpenOk())
             {
-                this.RunJob(this.threadEventArgs.RunStartInputExcel, delegate { ExcelHelperForRead.ReadExcel(this.progressBar1); }, this.threadEventArgs.RunEndInputExcel);
+                RunJob(this.threadEventArgs.RunStartInputExcel, delegate { ExcelHelperForRead.ReadExcel(this.progressBar1); }, this.threadEventArgs.RunEndInputExcel);
             }
         }
 
@@ -137,7 +136,7 @@ namespace StatisticaSystem.UI
             FileHelper.OpenFile(1);
             if (FileHelper.IsOpenOk())
             {
-                this.RunJob(this.threadEventArgs.RunStartInputExcel, delegate { ExcelHelperForRead.inPutAllStaticsExcel(this.progressBar1); }, this.threadEventArgs.RunEndInputExcel);
+                RunJob(this.threadEventArgs.RunStartInputExcel, delegate { ExcelHelperForRead.inPutAllStaticsExcel(this.progressBar1); }, this.threadEventArgs.RunEndInputExcel);
             }
         }
 
@@ -147,7 +146,7 @@ namespace StatisticaSystem.UI
             if (dt != null && FileHelper.IsFolderOk())
             {
                 string path = FileHelper.GetFileFullPath();
-                this.RunJob(this.threadEventArgs.RunStartOutputExcel, delegate { ExcelHelperForWrite.outPutExcel(dt, path, this.progressBar1); }, this.threadEventArgs.RunEndOutputExcel);
+                RunJob(this.threadEventArgs.RunStartOutputExcel, delegate { ExcelHelperForWrite.outPutExcel(dt, path, this.progressBar1); }, this.threadEventArgs.RunEndOutputExcel);
             }
         }
 
@@ -158,7 +157,7 @@ namespace StatisticaSystem.UI
             {
                 string path = FileHelper.GetSavePath();
                 DataTable dt = TRenshiBaseInfoDAO.getBaseInfoListForExport().Tables[0];
-                this.RunJob(this.threadEventArgs.RunStartOutputExcel, delegate { ExcelHelperForWrite.outPutAllDataForExcel(dt, path, this.progressBar1); }, this.threadEventArgs.RunEndOutputExcel);
+                RunJob(this.threadEventArgs.RunStartOutputExcel, delegate { ExcelHelperForWrite.outPutAllDataForExcel(dt, path, this.progressBar1); }, this.threadEventArgs.RunEndOutputExcel);
             }
         }
 
@@ -170,7 +169,7 @@ namespace StatisticaSystem.UI
                 baseInfo.Base_area = TRenshiAreaDict.Area_code;
                 DataTable dt = TRenshiBaseInfoDAO.doAllStatistics(baseInfo).Tables[0];
                 string path = FileHelper.GetFileFullPath();
-                this.RunJob(this.threadEventArgs.RunStartOutputExcel, delegate { ExcelHelperForWrite.outPutAllStaticsExcel(dt, path, this.progressBar1, "1"); }, this.threadEventArgs.RunEndOutputExcel);
+                RunJob(this.threadEventArgs.RunStartOutputExcel, delegate { ExcelHelperForWrite.outPutAllStaticsExcel(dt, path, this.progressBar1, "1"); }, this.threadEventArgs.RunEndOutputExcel);
             }
         }
 
@@ -202,11 +201,11 @@ namespace StatisticaSystem.UI
             };
             if (preview)
             {
-                this.RunJob(this.threadEventArgs.RunStartPrintPrevw, job, this.threadEventArgs.RunEndPrintPrevw);
+                RunJob(this.threadEventArgs.RunStartPrintPrevw, job, this.threadEventArgs.RunEndPrintPrevw);
             }
             else
             {
-                this.RunJob(this.threadEventArgs.RunStartPrint, job, this.threadEventArgs.RunEndPrint);
+                RunJob(this.threadEventArgs.RunStartPrint, job, this.threadEventArgs.RunEndPrint);
             }
         }
 

@@ -7,7 +7,6 @@ namespace StatisticaSystem.UI
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
-    using System.Threading;
     using System.Windows.Forms;
 
     /// <summary>
@@ -131,21 +130,7 @@ namespace StatisticaSystem.UI
                 return;
             }
             string savePath = FileHelper.GetSavePath();
-            Thread thread = new Thread(delegate()
-            {
-                this.threadEventArgs.RunStartOutputWord();
-                try
-                {
-                    WordHelper.OutputWordForImage(picture, savePath);
-                }
-                finally
-                {
-                    this.threadEventArgs.RunEndOutputWord();
-                }
-            });
-            thread.IsBackground = true;
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
+            MainForm.RunJob(this.threadEventArgs.RunStartOutputWord, delegate { WordHelper.OutputWordForImage(picture, savePath); }, this.threadEventArgs.RunEndOutputWord);
         }
 
         private void WordStarted(object sender, EventArgs e)
