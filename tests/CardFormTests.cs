@@ -108,6 +108,49 @@ namespace StatisticaSystem.Tests
         }
 
         [Fact]
+        public void SecondNewCard_DoesNotTakeTheFirstCardsSections()
+        {
+            TestDatabase.Fresh();
+            CardForm first = TypeNewCard("唐山市药品检验所", "T003");
+            FormDriver.Answer(delegate { FormDriver.Click(first, "技术审评"); }, seq =>
+            {
+                ((Seq3Control)TSeqOther.Cont).Seq3_a1Text1.Text = "8";
+                seq.Close();
+            });
+            Save(first);
+            CardForm second = TypeNewCard("北京市药品检验所", "T004");
+            Save(second);
+            Assert.Contains("保存成功！", FormDriver.Messages[0]);
+            int id = System.Convert.ToInt32(Unit("北京市药品检验所")["base_id"]);
+            Assert.Equal(0L, TSeqJspsDAO.getTseqJsps(id).Tables[0].Rows[0]["jsps_a1"]);
+        }
+
+        [Fact]
+        public void EditingCardWithAllZeroSections_SavesWithOneRowPerSection()
+        {
+            TestDatabase.Fresh();
+            Save(TypeNewCard("唐山市药品检验所", "T005"));
+            int id = System.Convert.ToInt32(Unit("唐山市药品检验所")["base_id"]);
+            CardForm again = Open(id);
+            foreach (string section in new[] { "技术审评", "评价监测", "教育培训" })
+            {
+                FormDriver.Answer(delegate { FormDriver.Click(again, section); }, seq =>
+                {
+                    FormDriver.Click(seq, "清空所有数据");
+                    seq.Close();
+                });
+            }
+            Save(again);
+            Assert.Contains("保存成功！", FormDriver.Messages[0]);
+            Save(Open(id));
+            Assert.Contains("保存成功！", FormDriver.Messages[0]);
+            foreach (DataSet rows in new[] { TSeqJyjcDAO.getTSeqJyjc(id), TSeqRzjcDAO.getTSeqRzjc(id), TSeqJspsDAO.getTseqJsps(id), TSeqPjjcDAO.getTSeqPjjc(id), TSeqXxfwDAO.getTSeqXxfw(id), TSeqJypxDAO.getTSeqJypx(id) })
+            {
+                Assert.Single(rows.Tables[0].Rows);
+            }
+        }
+
+        [Fact]
         public void Card_MissingNameBadNumberOrTakenCode_IsRefused()
         {
             TestDatabase.Fresh();

@@ -9,7 +9,7 @@ namespace StatisticaSystem.Business
     /// <summary>
     /// Collects one unit's report card across many form sections into shared static records, then
     /// saves or updates them together. Every field below is static, so all callers share one card,
-    /// and a value set for one unit stays until it is overwritten.
+    /// and a value set for one unit stays until it is overwritten; NewSeqData empties the sections.
     /// </summary>
     public class MakeField
     {
@@ -1413,6 +1413,26 @@ namespace StatisticaSystem.Business
         #endregion
 
         #region 插入、添加并向每个数据表中插入数据
+
+        /// <summary>
+        /// 新建卡片：六个专题从空记录开始，未打开的专题不带上一张卡片的数据
+        /// </summary>
+        public static void NewSeqData()
+        {
+            tSeqJyjc = new JyjcSequence();
+            tSeqRzjc = new SequenceRecord();
+            tSeqJsps = new TSeqJsps();
+            tSeqPjjc = new AssessmentRecord();
+            tSeqXxfw = new XxfwSequence();
+            tSeqJypx = new TrainingRecord();
+            // 填写窗口同样从空白开始，如程序刚启动时
+            TSeqOther.TSeqJyjcEntity = null;
+            TSeqOther.TSeqRzjcEntity = null;
+            TSeqOther.TSeqJspsEntity = null;
+            TSeqOther.TSeqPjjcEntity = null;
+            TSeqOther.TSeqXxfwEntity = null;
+            TSeqOther.TSeqJypxEntity = null;
+        }
 
         /// <summary>
         /// 对所有表中插入同一数据

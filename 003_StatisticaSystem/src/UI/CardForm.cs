@@ -65,6 +65,7 @@ namespace StatisticaSystem.UI
             {
                 this.Text = "新建单位";
                 this.Base_guid.Text = Guid.NewGuid().ToString();
+                MakeField.NewSeqData();
                 return;
             }
             this.LoadCard();

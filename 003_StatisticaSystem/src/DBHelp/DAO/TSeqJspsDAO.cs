@@ -168,6 +168,9 @@ public class TSeqJspsDAO
 
             //去掉最后一个“, ”的逗号
             sql = sql.TrimEnd(' ', ',');
+            // When every field is 0, state is written back to itself, so the statement still
+            // matches the unit's row.
+            sql += sql.EndsWith(" set") ? " state=state" : "";
 
             // Only the active row for this unit is changed. Every active row sharing the parent_id
             // receives the same values, and the returned count says how many rows matched.

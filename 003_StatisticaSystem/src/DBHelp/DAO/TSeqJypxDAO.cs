@@ -97,8 +97,9 @@ namespace StatisticaSystem.DBHelp.DAO
             sql += tSeqJypx.Column5 == "" ? "" : "Jypx_a5='" + escape(tSeqJypx.Column5) + "', ";
             sql += tSeqJypx.Column6 == "" ? "" : "Jypx_a6='" + escape(tSeqJypx.Column6) + "' ";
             // Trims the trailing separator left when later columns are skipped. If all six are
-            // empty, the statement has no assignments and fails, so 0 is returned.
+            // empty, state is written back to itself, so the statement still matches the unit's row.
             sql = sql.TrimEnd(' ', ',');
+            sql += sql.EndsWith(" set") ? " state=state" : "";
 
             sql += " where  state=1 and parent_id='" + escape(Convert.ToString(tSeqJypx.Parent_id)) + "'";
             int num = 0;

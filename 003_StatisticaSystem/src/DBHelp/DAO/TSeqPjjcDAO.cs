@@ -164,9 +164,9 @@ namespace StatisticaSystem.DBHelp.DAO
             sql += tSeqPjjc.ScoreC6 == 0 ? ""  : "pjjc_c6='" + tSeqPjjc.ScoreC6 + "' ";
             // Trailing commas and spaces are cut so the statement ends cleanly whichever field
             // came last, e.g. "pjjc_a2='5', " becomes "pjjc_a2='5'". If every field is skipped,
-            // the statement is left as "update t_seq_pjjc set" plus the WHERE clause, and the
-            // result is 0.
+            // state is written back to itself, so the statement still matches the unit's row.
             sql = sql.TrimEnd(' ', ',');
+            sql += sql.EndsWith(" set") ? " state=state" : "";
 
             
             // Only active rows for this unit are changed. Every active row with this parent_id
