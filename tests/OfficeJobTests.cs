@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,6 +7,7 @@ using NPOI.SS.UserModel;
 using StatisticaSystem.Business;
 using StatisticaSystem.DBHelp.DAO;
 using StatisticaSystem.Entity;
+using StatisticaSystem.UI;
 using Xunit;
 
 namespace StatisticaSystem.Tests
@@ -130,16 +129,21 @@ namespace StatisticaSystem.Tests
         }
 
         [Fact]
-        public void WordReport_HoldsThePicture()
+        public void WordReport_HoldsTheChartSavedFromTheStatisticsView()
         {
-            string folder = Folder("word");
-            string jpg = Path.Combine(folder, "chart.jpg");
-            using (Bitmap bitmap = new Bitmap(40, 30)) bitmap.Save(jpg, ImageFormat.Jpeg);
-            string doc = Path.Combine(folder, "分析报告.doc");
-            FormDriver.Answer(delegate { WordHelper.OutputWordForImage(jpg, doc); });
+            TestDatabase.Fresh();
+            AddUnit("唐山市药品检验所", "130200", "W001");
+            TRenshiAreaDict.Area_code = "";
+            StatForm stat = new StatForm();
+            stat.Show();
+            FormDriver.Click(stat, "统计");
+            string picture = FileHelper.SaveImage("", "\\images", FormDriver.Find<PictureBox>(stat, "pictureBox1"));
+            string doc = Path.Combine(Folder("word"), "分析报告.doc");
+            FormDriver.Answer(delegate { WordHelper.OutputWordForImage(picture, doc); });
+            stat.Close();
             using (FileStream stream = File.OpenRead(doc))
             {
-                Assert.Single(new NPOI.XWPF.UserModel.XWPFDocument(stream).AllPictures);
+                Assert.Equal(File.ReadAllBytes(picture), Assert.Single(new NPOI.XWPF.UserModel.XWPFDocument(stream).AllPictures).Data);
             }
         }
 

@@ -514,7 +514,8 @@ namespace StatisticaSystem.Business
             picName = DateTime.Now.Millisecond + ".jpg";
             Bitmap img = new Bitmap(picBox.Width, picBox.Height);
             // Captures the control as it is drawn on screen, borders included, at its current
-            // size.
+            // size. Bitmap.Save gets the full path as managed IO resolves it, since the native
+            // encoder opens the path as it is.
             picBox.DrawToBitmap(img, picBox.ClientRectangle);
             try
             {
@@ -522,12 +523,12 @@ namespace StatisticaSystem.Business
                 {
                     Directory.CreateDirectory(path);
                     imagePath = path + "\\" + picName;
-                    img.Save(path + "\\" + picName, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    img.Save(Path.GetFullPath(imagePath), System.Drawing.Imaging.ImageFormat.Jpeg);
                 }
                 else
                 {
                     imagePath = path + "\\" + picName;
-                    img.Save(path + "\\" + picName, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    img.Save(Path.GetFullPath(imagePath), System.Drawing.Imaging.ImageFormat.Jpeg);
 
                 }
             }
