@@ -11,14 +11,11 @@ namespace StatisticaSystem.Business
         /// <summary>
         /// Reads one worksheet into tSeqJyjc and stores it under parentID, replacing the stored
         /// record. Every Substring and Convert.ToInt32 below assumes the fixed template wording; a
-        /// missing marker or a non-numeric bracket throws out of this method, after the old record
-        /// has already been deleted.
+        /// missing marker or a non-numeric bracket throws out of this method, before the old record
+        /// is deleted.
         /// </summary>
         private static excel.Range GetExcelJyjcData(excel.Range rang, JyjcSequence tSeqJyjc, excel.Worksheet sheet, int parentID)
         {
-            // The old record is deleted before any cell is parsed, so a parse exception or a
-            // failed insert leaves the parent with no record at all.
-            TSeqJyjcDAO.deleteTSeqJyjc(parentID);
             int e = 0;
             int i = 0;
             tSeqJyjc.Parent_id = parentID;
@@ -36,16 +33,15 @@ namespace StatisticaSystem.Business
             {
                 e = Convert.ToString(rang.Formula).Trim().IndexOf("：");
                 i = Convert.ToString(rang.Formula).Trim().IndexOf("，");
-                // Takes text from just after the first full-width colon and stops two characters
-                // before the first full-width comma, so one character before the comma is dropped.
-                // For "是：ABC，..." with the colon at 1 and the comma at 6, the length is 6-1-2=3,
-                // giving "ABC".
+                // Takes the year from just after the first full-width colon and stops before the
+                // 年 that the export writes in front of the first full-width comma, so
+                // "是（首次通过认可的时间：2010年，..." gives "2010".
                 tSeqJyjc.Jyjc_a21 =Convert.ToString(rang.Formula).Trim().Substring(e + 1, i - e - 2);
                 e = Convert.ToString(rang.Formula).Trim().LastIndexOf("：");
                 i = Convert.ToString(rang.Formula).Trim().LastIndexOf("）");
                 // The same rule uses the last colon and the last closing bracket, so the value
-                // must be the final colon-to-bracket field in the cell. One character before the
-                // bracket is dropped here too.
+                // must be the final colon-to-bracket field in the cell. The 年 before the bracket
+                // is left out here too.
                 tSeqJyjc.Jyjc_a22 = Convert.ToString(rang.Formula).Trim().Substring(e + 1, i - e - 2);
             }
 
@@ -67,8 +63,8 @@ namespace StatisticaSystem.Business
             {
                 e = Convert.ToString(rang.Formula).Trim().LastIndexOf("：");
                 i = Convert.ToString(rang.Formula).Trim().LastIndexOf("）");
-                // Unlike A5 and A7, the length here is i-e-1, so the whole text between the last
-                // colon and the last closing bracket is kept.
+                // Unlike A5 and A7, no 年 follows this value, so the length here is i-e-1 and the
+                // whole text between the last colon and the last closing bracket is kept.
                 tSeqJyjc.Jyjc_a41 = Convert.ToString(rang.Formula).Trim().Substring(e + 1, i - e - 1);
             }
 
@@ -237,10 +233,12 @@ namespace StatisticaSystem.Business
             i = Convert.ToString(rang.Formula).Trim().LastIndexOf("）项");
             tSeqJyjc.Jyjc_d2 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 3, i - e - 3));
 
-            // Only the insert is guarded. Parse errors above propagate to the caller without this
-            // warning.
+            // Only the delete and the insert are guarded. Parse errors above propagate to the
+            // caller without this warning.
             try
             {
+                // The old record is deleted only after every cell has been parsed.
+                TSeqJyjcDAO.deleteTSeqJyjc(parentID);
                 TSeqJyjcDAO.addTSeqJyjc(tSeqJyjc);  //插入检验检测相关情况
             }
             catch (Exception)
