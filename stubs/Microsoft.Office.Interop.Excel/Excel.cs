@@ -375,6 +375,24 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
+        /// <summary>The cell as Excel's Value2 gives it: a number, text, TRUE/FALSE as a bool, or null; a formula gives the result the file holds for it.</summary>
+        public object Value2
+        {
+            get
+            {
+                IRow r = owner.Sheet.GetRow(row);
+                ICell cell = r == null ? null : r.GetCell(col);
+                CellType type = cell == null ? CellType.Blank : cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
+                switch (type)
+                {
+                    case CellType.Numeric: return cell.NumericCellValue;
+                    case CellType.Boolean: return cell.BooleanCellValue;
+                    case CellType.String: return cell.StringCellValue;
+                    default: return null;
+                }
+            }
+        }
+
         /// <summary>Cells[row, col], both from 1; setting writes the value as Excel would take it.</summary>
         public object this[object RowIndex, object ColumnIndex]
         {

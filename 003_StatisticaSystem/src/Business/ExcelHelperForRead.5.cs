@@ -52,15 +52,6 @@ namespace StatisticaSystem.Business
                 // the same name in one sheet leave only the later one in the database.
                 DataSet dt = TRenshiBaseInfoDAO.getUnit(baseInfo.Base_unit_name);
 
-                if (dt.Tables[0].Rows.Count != 0)
-                {
-                    // The delete runs before any other column of this row is parsed. If a later
-                    // int.Parse or float.Parse throws, that exception is not inside the try below.
-                    // It leaves the method after the old record is already gone and the new one
-                    // was never added.
-                    TRenshiBaseInfoDAO.deletebaseInfo(baseInfo.Base_unit_name);
-                }
-
                 rang = (excel.Range)sheet.get_Range("A" + i, Type.Missing);
                 baseInfo.Base_guid = (Convert.ToString(rang.Formula) == "") ? "" : Convert.ToString(rang.Formula);
 
@@ -449,7 +440,7 @@ namespace StatisticaSystem.Business
 
                 //合计
                 rang = (excel.Range)sheet.get_Range("CR" + i, Type.Missing);
-                baseInfo.Base_c51 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c51 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //男
                 rang = (excel.Range)sheet.get_Range("CS" + i, Type.Missing);
@@ -678,11 +669,16 @@ namespace StatisticaSystem.Business
                 rang = (excel.Range)sheet.get_Range("ER" + i, Type.Missing);
                 int.TryParse(Convert.ToString(rang.Formula), out iData);
                 baseInfo.Base_c123 = iData;
-                // Only the insert and the id lookup are guarded. A failure here shows the warning
-                // and the loop goes on to the next row, so the user may see one dialog per failed
-                // row.
+                // Only the delete, the insert and the id lookup are guarded. A failure here shows
+                // the warning and the loop goes on to the next row, so the user may see one dialog
+                // per failed row.
                 try
                 {
+                    // The old record is deleted only after every column of this row was parsed.
+                    if (dt.Tables[0].Rows.Count != 0)
+                    {
+                        TRenshiBaseInfoDAO.deletebaseInfo(baseInfo.Base_unit_name);
+                    }
                     // The insert has to finish before the id lookup, because the id is read back
                     // by org code from the row just added.
                     TRenshiBaseInfoDAO.addBaseInfo(baseInfo);
