@@ -36,10 +36,8 @@ namespace StatisticaSystem.Business
                     // touching the database.
                     continue;
                 }
-                // The old record is deleted before the new values are parsed. If a parse below
-                // throws, the unit's record is already gone and nothing replaces it, because only
-                // the insert is inside the try.
-                DAO.TSeqPjjcDAO.deleteTSeqPjjc(TRenshiBaseInfo.Base_id);
+                // The old record is deleted only after all new values have parsed, just before the
+                // insert, so a parse failure leaves the unit's existing record in place.
                 pjjc.Parent_id = TRenshiBaseInfo.Base_id;
                 //人员总数
                 rang = (excel.Range)sheet.get_Range("B" + i, System.Type.Missing);
@@ -47,21 +45,21 @@ namespace StatisticaSystem.Business
                 pjjc.GroupAItem1 = Convert.ToString(rang.Formula) == "" ? "" : Convert.ToString(rang.Formula);
                 //本科生数
                 rang = (excel.Range)sheet.get_Range("C" + i, System.Type.Missing);
-                // Blank cells count as 0. Any other non-integer text, such as "3.0" or a formula
-                // string like "=B2*0.5", makes Int32.Parse throw out of the whole method, since
-                // Formula returns the formula text rather than its computed value.
-                pjjc.GroupAItem2 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                // Blank cells count as 0. Any other non-integer value, such as 3.5, makes
+                // Int32.Parse throw out of the whole method. Value2 returns a formula's computed
+                // value rather than its text.
+                pjjc.GroupAItem2 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //本科生数比例
                 rang = (excel.Range)sheet.get_Range("D" + i, System.Type.Missing);
                 // Ratio cells use the current culture's decimal separator. A cell formatted as a
                 // percentage yields its underlying value, so 45% is read as 0.45.
-                pjjc.GroupAItem3 = float.Parse(Convert.ToString(rang.Formula) == "" ? "0.0" : Convert.ToString(rang.Formula));
+                pjjc.GroupAItem3 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 //专科生数
                 rang = (excel.Range)sheet.get_Range("E" + i, System.Type.Missing);
                 pjjc.GroupAItem4 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //专科生数比例
                 rang = (excel.Range)sheet.get_Range("F" + i, System.Type.Missing);
-                pjjc.GroupAItem5 = float.Parse(Convert.ToString(rang.Formula) == "" ? "0.0" : Convert.ToString(rang.Formula));
+                pjjc.GroupAItem5 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 //中技生数
                 rang = (excel.Range)sheet.get_Range("G" + i, System.Type.Missing);
                 pjjc.GroupAItem6 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
@@ -97,13 +95,13 @@ namespace StatisticaSystem.Business
                 pjjc.GroupBItem2 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //比例
                 rang = (excel.Range)sheet.get_Range("R" + i, System.Type.Missing);
-                pjjc.GroupBItem3 = float.Parse(Convert.ToString(rang.Formula) == "" ? "0.0" : Convert.ToString(rang.Formula));
+                pjjc.GroupBItem3 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 //有专职不良反应监测机构组织、
                 rang = (excel.Range)sheet.get_Range("S" + i, System.Type.Missing);
                 pjjc.GroupBItem4 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //比例
                 rang = (excel.Range)sheet.get_Range("T" + i, System.Type.Missing);
-                pjjc.GroupBItem5 = float.Parse(Convert.ToString(rang.Formula) == "" ? "0.0" : Convert.ToString(rang.Formula));
+                pjjc.GroupBItem5 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 //具有卫生技术资格
                 rang = (excel.Range)sheet.get_Range("U" + i, System.Type.Missing);
                 pjjc.GroupBItem6 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
@@ -147,10 +145,11 @@ namespace StatisticaSystem.Business
                 rang = (excel.Range)sheet.get_Range("AH" + i, System.Type.Missing);
                 pjjc.GroupCItem6 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
 
-                // Only a failed insert is caught. The user gets one warning per failed row and the
+                // Only a failed delete or insert is caught. The user gets one warning per failed row and the
                 // loop moves on to the next row.
                 try
                 {
+                    DAO.TSeqPjjcDAO.deleteTSeqPjjc(TRenshiBaseInfo.Base_id);
                     DAO.TSeqPjjcDAO.addTSeqPjjc(pjjc);
                 }
                 catch (Exception)
