@@ -413,9 +413,9 @@ namespace StatisticaSystem.DBHelp.DAO{
         /// </summary>
         public static int updatebaseData(TRenshiBaseData baseData)
         {
-            // The target table is t_renshi_base_info, while the key used in the where clause is
+            // The target table is t_renshi_base_data, and the key used in the where clause is
             // base_data_id.
-            string sql = @"update t_renshi_base_info set ";
+            string sql = @"update t_renshi_base_data set ";
             // State is assigned only when it is non-empty. Passing "0" here has the same effect as
             // the soft delete, and passing "1" brings a row back.
             sql+= baseData.State==""?"":"State='"+EscapeText(baseData.State)+"', ";
@@ -533,7 +533,7 @@ namespace StatisticaSystem.DBHelp.DAO{
             sql += baseData.Base_org_seq_other == "" ? "" : " Base_org_seq_other='" + EscapeText(baseData.Base_org_seq_other) + @"', ";
             // Removes the final ", " left by the last assignment that was included. For example,
             // "set State='1', Base_b1='x', " becomes "set State='1', Base_b1='x'". If no field was
-            // set, the text reduces to "update t_renshi_base_info set", the statement fails, and
+            // set, the text reduces to "update t_renshi_base_data set", the statement fails, and
             // the method returns 0.
             sql = sql.TrimEnd(' ', ',');
             // Base_data_id is always appended, whether or not it was set. With its default value
