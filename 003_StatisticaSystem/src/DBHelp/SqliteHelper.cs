@@ -87,7 +87,7 @@ namespace StatisticaSystem.DBHelp
             SQLiteDataReader reader = null;
             try
             {
-                reader = command.ExecuteReader();
+                reader = command.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (Exception ex)
             {
@@ -95,15 +95,12 @@ namespace StatisticaSystem.DBHelp
             }
             finally
             {
-                if (reader != null)
-                    reader.Close();
-                if (command != null)
+                if (reader == null && command != null)
                     command.Dispose();
-                if (conn != null)
+                if (reader == null && conn != null)
                     conn.Close();
             }
-            // The reader is closed in the finally block before it is returned, so callers receive
-            // an instance they cannot read rows from.
+            // The reader is returned open; closing it also closes its connection.
             return reader;
         }
         /// <summary>
