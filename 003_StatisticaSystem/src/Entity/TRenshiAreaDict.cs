@@ -31,10 +31,9 @@ namespace StatisticaSystem.Entity
         }
 
         /// <summary>
-        /// The backing field is static while Stae is an instance property, so setting it on one
-        /// object changes it for all.
+        /// The backing field belongs to each instance, so every object keeps its own Stae.
         /// </summary>
-        private static string stae;
+        private string stae;
         public string Stae
         {
             get { return stae; }
