@@ -16,18 +16,14 @@ namespace StatisticaSystem.Business
         /// </summary>
         private static excel.Range GetExcelRzjcData(excel.Range rang, StatisticaSystem.Entity.SequenceRecord tSeqRzjc, excel.Worksheet sheet, Int32 parentID)
         {
-            //1、先删除原先已导入的数据，然后再重新导入
-            DAO.TSeqRzjcDAO.deleteTSeqRzjc(parentID);
-
-
             // Set before the save so the new record is tied to the same parent whose earlier
-            // record was just deleted.
+            // record is replaced.
             tSeqRzjc.Parent_id = parentID;
 
             // Formula returns the cell's formula text, not its computed value. Convert.ToInt32
             // then parses that text with the current culture, so each grid cell must hold a
             // literal integer. An empty cell, a decimal or a formula such as "=SUM(...)" throws
-            // here. By then the delete has already run, so a throw leaves no record for parentID.
+            // here, before the delete, so a throw leaves parentID's record in place.
             rang = sheet.get_Range("B5", Type.Missing);
             tSeqRzjc.ItemA1 = Convert.ToInt32(rang.Formula);
             rang = sheet.get_Range("C5", Type.Missing);
@@ -393,9 +389,10 @@ namespace StatisticaSystem.Business
             // values filled.
             try
             {
-
-                // Only the failure of this insert shows a message. The delete above is not undone,
-                // so after a failed insert the parent has no record.
+                //1、先删除原先已导入的数据，然后再重新导入
+                // The old record is deleted only after every cell has been parsed. Only a failure
+                // of the delete or the insert shows a message.
+                DAO.TSeqRzjcDAO.deleteTSeqRzjc(parentID);
                 DAO.TSeqRzjcDAO.addTSeqRzjc(tSeqRzjc);
             }
             catch (Exception)

@@ -18,11 +18,6 @@ namespace StatisticaSystem.Business
         #region 信息化情况
         private static excel.Range GetExcelXxfwData(excel.Range rang, XxfwSequence tSeqXxfw, excel.Worksheet sheet, int parentID)
         {
-            // Existing rows for parentID are deleted before any cell is read, so each import
-            // replaces the institution's record rather than adding to it. If a later parse throws,
-            // this method inserts nothing in place of the deleted rows.
-            TSeqXxfwDAO.deleteTSeqXxfw(parentID);
-
             int indexA = 0;
             int indexB = 0;
 
@@ -156,9 +151,12 @@ namespace StatisticaSystem.Business
 
             try
             {
-                // Only the insert is guarded here. A parse exception raised above, such as a
-                // missing label or a non-numeric figure, is not caught in this method and reaches
-                // the caller's catch instead.
+                // Existing rows for parentID are deleted only now, after every cell has been read,
+                // so each import replaces the institution's record rather than adding to it. Only
+                // the delete and the insert are guarded here. A parse exception raised above, such
+                // as a missing label or a non-numeric figure, is not caught in this method and
+                // reaches the caller's catch instead, with the old rows still in place.
+                TSeqXxfwDAO.deleteTSeqXxfw(parentID);
                 TSeqXxfwDAO.addTSeqXxfw(tSeqXxfw);
             }
             catch (Exception ex)
@@ -175,8 +173,6 @@ namespace StatisticaSystem.Business
 
         private static excel.Range GetExcelPjjcData(excel.Range rang, AssessmentRecord tSeqPjjc, excel.Worksheet sheet, int parentID)
         {
-            TSeqPjjcDAO.deleteTSeqPjjc(parentID);
-
             int indexA = 0;
             int indexB = 0;
 
@@ -370,6 +366,8 @@ namespace StatisticaSystem.Business
 
             try
             {
+                // The old record is deleted only after every cell has been parsed.
+                TSeqPjjcDAO.deleteTSeqPjjc(parentID);
                 TSeqPjjcDAO.addTSeqPjjc(tSeqPjjc);
             }
             catch (Exception ex)
@@ -386,9 +384,6 @@ namespace StatisticaSystem.Business
 
         private static excel.Range GetExcelJspsData(excel.Range rang, TSeqJsps tSeqJsps, excel.Worksheet sheet, int parentID)
         {
-            // The old record is removed first so the re-import replaces it.
-            TSeqJspsDAO.deleteTSeqJsps(parentID);
-
             tSeqJsps.Parent_id = parentID;
 
             rang = sheet.get_Range("E2");
@@ -528,6 +523,9 @@ namespace StatisticaSystem.Business
 
             try
             {
+                // The old record is removed only after every cell has been parsed, so the
+                // re-import replaces it.
+                TSeqJspsDAO.deleteTSeqJsps(parentID);
                 TSeqJspsDAO.addtSeqJsps(tSeqJsps);
             }
             catch (Exception ex)

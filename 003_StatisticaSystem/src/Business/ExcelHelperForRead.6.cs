@@ -39,8 +39,6 @@ namespace StatisticaSystem.Business
                 {
                     continue;
                 }
-                //首先根据父ID删除数据库中已有的记录，然后重新添加
-                TSeqJyjcDAO.deleteTSeqJyjc(TRenshiBaseInfo.Base_id);
 
                 //业务开始部分
                 tempTJ.Parent_id = TRenshiBaseInfo.Base_id;
@@ -79,8 +77,8 @@ namespace StatisticaSystem.Business
                 rang = sheet1.get_Range("N" + k, Type.Missing);
                 // An empty cell becomes 0. Any other text that is not a plain integer, such as
                 // "3.5", "1,200" or a formula, makes int.Parse throw. That throw is outside the
-                // try block, so it ends the whole import at this row; the unit's old record has
-                // already been deleted and is not restored.
+                // try block, so it ends the whole import at this row; the unit's old record is
+                // deleted only below, after every cell has parsed, so it stays in place.
                 tempTJ.Jyjc_b11 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 rang = sheet1.get_Range("O" + k, Type.Missing);
                 tempTJ.Jyjc_b12 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
@@ -157,9 +155,10 @@ namespace StatisticaSystem.Business
                 //插入记录
                 try
                 {
-                    // The old record for this unit was already deleted before the cells were read.
-                    // If this insert fails, the unit is left with no record, and the loop carries
-                    // on with the next row.
+                    //首先根据父ID删除数据库中已有的记录，然后重新添加
+                    // The old record for this unit is deleted only after the cells were read. If
+                    // the delete or the insert fails, the loop carries on with the next row.
+                    TSeqJyjcDAO.deleteTSeqJyjc(TRenshiBaseInfo.Base_id);
                     TSeqJyjcDAO.addTSeqJyjc(tempTJ);
                 }
                 catch (Exception)
@@ -276,15 +275,12 @@ namespace StatisticaSystem.Business
                 {
                     continue;
                 }
-                //首先根据父ID删除数据库中已有的记录，然后重新添加
-                TSeqJspsDAO.deleteTSeqJsps(TRenshiBaseInfo.Base_id);
-
                 //业务开始部分
                 tempTJ.Parent_id = TRenshiBaseInfo.Base_id;
                 rang = sheet3.get_Range("B" + k, Type.Missing);
                 // Every column from B to AF is parsed as an integer. An empty cell gives 0, and
-                // any non-integer text throws outside the try block, which stops the import with
-                // this unit's old record already deleted.
+                // any non-integer text throws outside the try block, which stops the import before
+                // this unit's old record is deleted.
                 tempTJ.Jsps_a1 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 rang = sheet3.get_Range("C" + k, Type.Missing);
                 tempTJ.Jsps_a2 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
@@ -352,7 +348,9 @@ namespace StatisticaSystem.Business
                 try
                 {
                     // The insert method here is spelled addtSeqJsps, unlike the add methods for
-                    // the other two sheets.
+                    // the other two sheets. The old record is deleted only after every cell parsed.
+                    //首先根据父ID删除数据库中已有的记录，然后重新添加
+                    TSeqJspsDAO.deleteTSeqJsps(TRenshiBaseInfo.Base_id);
                     TSeqJspsDAO.addtSeqJsps(tempTJ);
                 }
                 catch (Exception)

@@ -37,13 +37,12 @@ namespace StatisticaSystem.Business
                 // by the Base_id found above.
                 if (TRenshiBaseInfo.Base_id != 0)
                 {
-                    // The unit's stored assessment is deleted before any cell of the row is
-                    // parsed. If a later int.Parse throws, the old record is already gone and no
-                    // new one is added. The exception also leaves the method, so the rows after it
-                    // are not imported.
-                    TSeqRzjcDAO.deleteTSeqRzjc(TRenshiBaseInfo.Base_id);
+                    // The unit's stored assessment is deleted only after every cell of the row is
+                    // parsed. If an int.Parse throws, the old record stays and no new one is
+                    // added. The exception also leaves the method, so the rows after it are not
+                    // imported.
                     // Parent_id ties the new record to the unit found in column A, so the insert
-                    // below replaces what the delete just removed.
+                    // below replaces what the delete removes.
                     TSeqRzjcObj.Parent_id = TRenshiBaseInfo.Base_id;
                     rang = sheet.get_Range("B" + i.ToString(), Type.Missing);
                     // An empty cell counts as 0. Any other text must parse as a whole number under
@@ -411,11 +410,11 @@ namespace StatisticaSystem.Business
                         rang = sheet.get_Range("FM" + i.ToString(), Type.Missing);
                         TSeqRzjcObj.TextT27 = Convert.ToString(rang.Formula);
                     }
-                    // Only the insert is guarded. A failed insert shows one warning for that row,
-                    // and the loop goes on with the next row. The record deleted above for that
-                    // unit stays deleted.
+                    // Only the delete and the insert are guarded. A failed insert shows one warning
+                    // for that row, and the loop goes on with the next row.
                     try
                     {
+                        TSeqRzjcDAO.deleteTSeqRzjc(TRenshiBaseInfo.Base_id);
                         TSeqRzjcDAO.addTSeqRzjc(TSeqRzjcObj);
                     }
                     catch (Exception)

@@ -38,10 +38,9 @@ namespace StatisticaSystem.Business
                 TRenshiBaseInfo.Base_id = TRenshiBaseInfoDAO.getBaseIdForUnit(Convert.ToString(rang.Formula) == "" ? "" : Convert.ToString(rang.Formula));
                 if (TRenshiBaseInfo.Base_id != 0)
                 {
-                    // Deleting before parsing makes a re-import replace the unit's earlier record
-                    // rather than add a second one. The new record is written only at the end of
-                    // the try block, after every column has parsed.
-                    TSeqXxfwDAO.deleteTSeqXxfw(TRenshiBaseInfo.Base_id);
+                    // Deleting before the insert makes a re-import replace the unit's earlier
+                    // record rather than add a second one. Both run only at the end of the try
+                    // block, after every column has parsed.
                     try
                     {
                         tSeqXxfw = new XxfwSequence();
@@ -107,6 +106,7 @@ namespace StatisticaSystem.Business
                         rang = sheet.get_Range("S" + row, Type.Missing);
                         tSeqXxfw.Xxfw_a433 = GetYesOrNo(rang).ToString();
 
+                        TSeqXxfwDAO.deleteTSeqXxfw(TRenshiBaseInfo.Base_id);
                         TSeqXxfwDAO.addTSeqXxfw(tSeqXxfw);
                     }
                     catch (Exception)

@@ -184,14 +184,9 @@ namespace StatisticaSystem.Business
              baseinfo.Base_org_code_other = Convert.ToString(rang.Formula).Substring(start + 1);//其他区划部门（代码确认...）
 
              // A record that already exists for this region code is deleted before the new one is
-             // added, so importing the same code again replaces the record rather than duplicating
-             // it.
+             // added, once every cell below has parsed, so importing the same code again replaces
+             // the record rather than duplicating it.
              DataSet ds=TRenshiBaseInfoDAO.getCode(baseinfo.Base_org_code);
-             if (ds.Tables[0].Rows.Count != 0)
-             {
-                 TRenshiBaseInfoDAO.deletebaseInfo(Convert.ToInt32(TRenshiBaseInfoDAO.getBaseId(baseinfo.Base_org_code).Tables[0].Rows[0]["base_id"]));
-
-             }
              rang = sheet.get_Range("A3");
              // A3 must contain a full-width colon. The serial number is the part after it, and
              // with no colon, index 1 throws.
@@ -521,6 +516,11 @@ namespace StatisticaSystem.Business
              // the static Base_id that the following sheets use.
              try
              {
+                 if (ds.Tables[0].Rows.Count != 0)
+                 {
+                     TRenshiBaseInfoDAO.deletebaseInfo(Convert.ToInt32(TRenshiBaseInfoDAO.getBaseId(baseinfo.Base_org_code).Tables[0].Rows[0]["base_id"]));
+
+                 }
                  TRenshiBaseInfoDAO.addBaseInfo(baseinfo);
                  TRenshiBaseInfo.Base_id = Convert.ToInt32(TRenshiBaseInfoDAO.getBaseId(baseinfo.Base_org_code).Tables[0].Rows[0]["base_id"]);
              }
