@@ -77,6 +77,21 @@ namespace StatisticaSystem.Tests
             int id = TRenshiBaseInfoDAO.getBaseIdForUnit("乙检验所");
             Assert.NotEqual(0, id);
             Assert.Equal("乙检验所培训", TSeqJypxDAO.getTSeqJypx(id).Tables[0].Rows[0]["jypx_a1"]);
+
+            // Imported again over the stored units: 甲's total (合计) is a formula, 乙's 男 is not a number.
+            IWorkbook book;
+            using (FileStream stream = File.OpenRead(file)) book = WorkbookFactory.Create(stream);
+            Put(book.GetSheet("基本信息"), "CS2", 3);
+            Put(book.GetSheet("基本信息"), "CT2", 4);
+            ICell total = book.GetSheet("基本信息").GetRow(1).CreateCell(95);
+            total.SetCellFormula("CS2+CT2");
+            total.SetCellValue(7);
+            Put(book.GetSheet("基本信息"), "CS3", "三");
+            using (FileStream stream = File.Create(file)) book.Write(stream);
+            FormDriver.Answer(delegate { ExcelHelperForRead.inPutAllStaticsExcel(Progress); });
+            TRenshiBaseInfo.Base_id = TRenshiBaseInfoDAO.getBaseIdForUnit("甲检验所");
+            Assert.Equal(7L, TRenshiBaseInfoDAO.getBaseInfoAllColumnList(new TRenshiBaseInfo(), -1).Tables[0].Rows[0]["base_c51"]);
+            Assert.Equal(id, TRenshiBaseInfoDAO.getBaseIdForUnit("乙检验所"));
         }
 
         [Fact]
