@@ -26,7 +26,7 @@ namespace StatisticaSystem.Business
             for (int i = 2; i <= rows; i++)
             {
                 //单位名称
-                rang = (excel.Range)sheet.get_Range("A" + i, System.Type.Missing);
+                rang = sheet.get_Range("A" + i, System.Type.Missing);
                 // TRenshiBaseInfo.Base_id is shared static state and is left holding the id of the
                 // last row processed.
                 TRenshiBaseInfo.Base_id = DAO.TRenshiBaseInfoDAO.getBaseIdForUnit(Convert.ToString(rang.Formula) == "" ? "" : Convert.ToString(rang.Formula));
@@ -40,109 +40,109 @@ namespace StatisticaSystem.Business
                 // insert, so a parse failure leaves the unit's existing record in place.
                 pjjc.Parent_id = TRenshiBaseInfo.Base_id;
                 //人员总数
-                rang = (excel.Range)sheet.get_Range("B" + i, System.Type.Missing);
+                rang = sheet.get_Range("B" + i, System.Type.Missing);
                 // Column B is stored as text, not parsed, so a non-numeric total is accepted here.
                 pjjc.GroupAItem1 = Convert.ToString(rang.Formula) == "" ? "" : Convert.ToString(rang.Formula);
                 //本科生数
-                rang = (excel.Range)sheet.get_Range("C" + i, System.Type.Missing);
+                rang = sheet.get_Range("C" + i, System.Type.Missing);
                 // Blank cells count as 0. Any other non-integer value, such as 3.5, makes
                 // Int32.Parse throw out of the whole method. Value2 returns a formula's computed
                 // value rather than its text.
                 pjjc.GroupAItem2 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //本科生数比例
-                rang = (excel.Range)sheet.get_Range("D" + i, System.Type.Missing);
+                rang = sheet.get_Range("D" + i, System.Type.Missing);
                 // Ratio cells use the current culture's decimal separator. A cell formatted as a
                 // percentage yields its underlying value, so 45% is read as 0.45.
                 pjjc.GroupAItem3 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 //专科生数
-                rang = (excel.Range)sheet.get_Range("E" + i, System.Type.Missing);
+                rang = sheet.get_Range("E" + i, System.Type.Missing);
                 pjjc.GroupAItem4 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //专科生数比例
-                rang = (excel.Range)sheet.get_Range("F" + i, System.Type.Missing);
+                rang = sheet.get_Range("F" + i, System.Type.Missing);
                 pjjc.GroupAItem5 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 //中技生数
-                rang = (excel.Range)sheet.get_Range("G" + i, System.Type.Missing);
+                rang = sheet.get_Range("G" + i, System.Type.Missing);
                 pjjc.GroupAItem6 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //中专生数
-                rang = (excel.Range)sheet.get_Range("H" + i, System.Type.Missing);
+                rang = sheet.get_Range("H" + i, System.Type.Missing);
                 pjjc.GroupAItem7 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //高中生数
-                rang = (excel.Range)sheet.get_Range("I" + i, System.Type.Missing);
+                rang = sheet.get_Range("I" + i, System.Type.Missing);
                 pjjc.GroupAItem8 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //初中生数
-                rang = (excel.Range)sheet.get_Range("J" + i, System.Type.Missing);
+                rang = sheet.get_Range("J" + i, System.Type.Missing);
                 pjjc.GroupAItem9 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //卫生技术人员数
-                rang = (excel.Range)sheet.get_Range("K" + i, System.Type.Missing);
+                rang = sheet.get_Range("K" + i, System.Type.Missing);
                 pjjc.GroupAItem10 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //其他人员数
-                rang = (excel.Range)sheet.get_Range("L" + i, System.Type.Missing);
+                rang = sheet.get_Range("L" + i, System.Type.Missing);
                 pjjc.GroupAItem11 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //执业(助理)药师数
-                rang = (excel.Range)sheet.get_Range("M" + i, System.Type.Missing);
+                rang = sheet.get_Range("M" + i, System.Type.Missing);
                 pjjc.GroupAItem12 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //主管药师数
-                rang = (excel.Range)sheet.get_Range("N" + i, System.Type.Missing);
+                rang = sheet.get_Range("N" + i, System.Type.Missing);
                 pjjc.GroupAItem13 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //副主任药师以上人数
-                rang = (excel.Range)sheet.get_Range("O" + i, System.Type.Missing);
+                rang = sheet.get_Range("O" + i, System.Type.Missing);
                 pjjc.GroupAItem14 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //初级
-                rang = (excel.Range)sheet.get_Range("P" + i, System.Type.Missing);
+                rang = sheet.get_Range("P" + i, System.Type.Missing);
                 pjjc.GroupBItem1 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //中级
-                rang = (excel.Range)sheet.get_Range("Q" + i, System.Type.Missing);
+                rang = sheet.get_Range("Q" + i, System.Type.Missing);
                 pjjc.GroupBItem2 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //比例
-                rang = (excel.Range)sheet.get_Range("R" + i, System.Type.Missing);
+                rang = sheet.get_Range("R" + i, System.Type.Missing);
                 pjjc.GroupBItem3 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 //有专职不良反应监测机构组织、
-                rang = (excel.Range)sheet.get_Range("S" + i, System.Type.Missing);
+                rang = sheet.get_Range("S" + i, System.Type.Missing);
                 pjjc.GroupBItem4 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //比例
-                rang = (excel.Range)sheet.get_Range("T" + i, System.Type.Missing);
+                rang = sheet.get_Range("T" + i, System.Type.Missing);
                 pjjc.GroupBItem5 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 //具有卫生技术资格
-                rang = (excel.Range)sheet.get_Range("U" + i, System.Type.Missing);
+                rang = sheet.get_Range("U" + i, System.Type.Missing);
                 pjjc.GroupBItem6 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //具有药师资格
-                rang = (excel.Range)sheet.get_Range("V" + i, System.Type.Missing);
+                rang = sheet.get_Range("V" + i, System.Type.Missing);
                 pjjc.GroupBItem7 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //见习期满后录用
-                rang = (excel.Range)sheet.get_Range("W" + i, System.Type.Missing);
+                rang = sheet.get_Range("W" + i, System.Type.Missing);
                 pjjc.GroupBItem8 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //蓝皮培训合格
-                rang = (excel.Range)sheet.get_Range("X" + i, System.Type.Missing);
+                rang = sheet.get_Range("X" + i, System.Type.Missing);
                 pjjc.GroupBItem9 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //与卫生技术人员转岗人数
-                rang = (excel.Range)sheet.get_Range("Y" + i, System.Type.Missing);
+                rang = sheet.get_Range("Y" + i, System.Type.Missing);
                 pjjc.GroupBItem10 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //本单位其他转岗人数
-                rang = (excel.Range)sheet.get_Range("Z" + i, System.Type.Missing);
+                rang = sheet.get_Range("Z" + i, System.Type.Missing);
                 pjjc.GroupBItem11 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //新分配人员
-                rang = (excel.Range)sheet.get_Range("AA" + i, System.Type.Missing);
+                rang = sheet.get_Range("AA" + i, System.Type.Missing);
                 pjjc.GroupBItem12 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //其他途径
-                rang = (excel.Range)sheet.get_Range("AB" + i, System.Type.Missing);
+                rang = sheet.get_Range("AB" + i, System.Type.Missing);
                 pjjc.GroupBItem13 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //具有执，助资格证
-                rang = (excel.Range)sheet.get_Range("AC" + i, System.Type.Missing);
+                rang = sheet.get_Range("AC" + i, System.Type.Missing);
                 pjjc.GroupCItem1 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //通过省级GVP认证
-                rang = (excel.Range)sheet.get_Range("AD" + i, System.Type.Missing);
+                rang = sheet.get_Range("AD" + i, System.Type.Missing);
                 pjjc.GroupCItem2 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //继续学历教育
-                rang = (excel.Range)sheet.get_Range("AE" + i, System.Type.Missing);
+                rang = sheet.get_Range("AE" + i, System.Type.Missing);
                 pjjc.GroupCItem3 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //参加GVP培训
-                rang = (excel.Range)sheet.get_Range("AF" + i, System.Type.Missing);
+                rang = sheet.get_Range("AF" + i, System.Type.Missing);
                 pjjc.GroupCItem4 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //在职学习
-                rang = (excel.Range)sheet.get_Range("AG" + i, System.Type.Missing);
+                rang = sheet.get_Range("AG" + i, System.Type.Missing);
                 pjjc.GroupCItem5 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
                 //其他
-                rang = (excel.Range)sheet.get_Range("AH" + i, System.Type.Missing);
+                rang = sheet.get_Range("AH" + i, System.Type.Missing);
                 pjjc.GroupCItem6 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
 
                 // Only a failed delete or insert is caught. The user gets one warning per failed row and the
