@@ -663,32 +663,30 @@ namespace StatisticaSystem.Business
             // skipped without a message.
             foreach (excel.Worksheet sheet in sheets)
             {
-                excel.Worksheet excelSheet = sheet;
-
                 switch (sheet.Name)
                 {
                     case "基本信息":
                         // The result for the base-information sheet is not assigned to rang, so
                         // rang keeps its value from the previous sheet.
-                        GetExcelBaseDataForStaticsExcel(rang, excelSheet);
+                        GetExcelBaseDataForStaticsExcel(rang, sheet);
                         break;
                     case "认证检查机构能力评估":
-                        rang = GetExcelRzjcDataForStaticsExcel(rang, excelSheet);
+                        rang = GetExcelRzjcDataForStaticsExcel(rang, sheet);
                         break;
                     case "信息化情况":
-                        rang = GetExcelXxfwDataForStaticsExcel(rang, excelSheet);
+                        rang = GetExcelXxfwDataForStaticsExcel(rang, sheet);
                         break;
                     case "药品评价、不良反应能力水平情况":
-                        rang = GetExcelPjjcDataForStaticsExcel(rang, excelSheet);
+                        rang = GetExcelPjjcDataForStaticsExcel(rang, sheet);
                         break;
                     case "药品审评及药品审评能力水平情况":
-                        rang = GetExcelJspsDataForStaticsExcel(rang, excelSheet);
+                        rang = GetExcelJspsDataForStaticsExcel(rang, sheet);
                         break;
                     case "教育培训机构情况":
-                        rang = GetExcelJypxDataForStaticsExcel(rang, excelSheet);
+                        rang = GetExcelJypxDataForStaticsExcel(rang, sheet);
                         break;
                     case "检验检测相关情况":
-                        rang = GetExcelJyjcDataForStaticsExcel(rang, excelSheet);
+                        rang = GetExcelJyjcDataForStaticsExcel(rang, sheet);
                         break;
                 }
             }

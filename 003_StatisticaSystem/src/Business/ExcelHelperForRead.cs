@@ -118,7 +118,7 @@ namespace StatisticaSystem.Business
          /// </summary>
          private static excel.Range GetSheetName(excel.Range rang, excel.Sheets sheets)
          {
-             foreach (excel.Worksheet item in sheets)
+             foreach (excel.Worksheet sheet in sheets)
              {
                  // Fresh records are built for every sheet, so values never carry over from one
                  // sheet to the next.
@@ -129,8 +129,7 @@ namespace StatisticaSystem.Business
                  AssessmentRecord pjjc = new AssessmentRecord();                //药品评价
                  TSeqJsps jsps = new TSeqJsps();                //药品审评
                  TrainingRecord jypx = new TrainingRecord();                //教育培训
-                 excel.Worksheet sheet = item;
-                 switch (item.Name)
+                 switch (sheet.Name)
                  {
                      case "基本情况":
                          rang = GetExcelBaseData(rang, baseinfo, sheet);
