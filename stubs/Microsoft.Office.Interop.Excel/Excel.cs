@@ -365,14 +365,20 @@ namespace Microsoft.Office.Interop.Excel
             this.col = col;
         }
 
-        /// <summary>The cell as Excel's Formula shows it: text, a number, TRUE/FALSE, "=" + formula, or "".</summary>
-        public object Formula
+        /// <summary>The cell itself, or null when its row or cell was never written.</summary>
+        private ICell Cell
         {
             get
             {
                 IRow r = owner.Sheet.GetRow(row);
-                return Text(r == null ? null : r.GetCell(col));
+                return r == null ? null : r.GetCell(col);
             }
+        }
+
+        /// <summary>The cell as Excel's Formula shows it: text, a number, TRUE/FALSE, "=" + formula, or "".</summary>
+        public object Formula
+        {
+            get { return Text(Cell); }
         }
 
         /// <summary>The cell as Excel's Value2 gives it: a number, text, TRUE/FALSE as a bool, or null; a formula gives the result the file holds for it.</summary>
@@ -380,8 +386,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             get
             {
-                IRow r = owner.Sheet.GetRow(row);
-                ICell cell = r == null ? null : r.GetCell(col);
+                ICell cell = Cell;
                 CellType type = cell == null ? CellType.Blank : cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
                 switch (type)
                 {
