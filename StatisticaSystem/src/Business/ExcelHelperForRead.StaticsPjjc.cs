@@ -145,8 +145,8 @@ namespace StatisticaSystem.Business
                 rang = sheet.get_Range("AH" + i, System.Type.Missing);
                 pjjc.GroupCItem6 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
 
-                // Only a failed delete or insert is caught. The user gets one warning per failed row and the
-                // loop moves on to the next row.
+                // Only a failed delete or insert is caught. The user gets one warning per failed row
+                // and the loop moves on to the next row.
                 try
                 {
                     DAO.TSeqPjjcDAO.deleteTSeqPjjc(TRenshiBaseInfo.Base_id);
