@@ -525,10 +525,10 @@ namespace StatisticaSystem.Business
              }
              catch (Exception e)
              {
-                    // A failed insert shows this message but does not stop the import. Base_id
-                    // keeps whatever value it held before, and later sheets use it.
+                    // A failed insert shows this message and stops the import, so the later
+                    // sheets are not saved under the Base_id of an earlier workbook.
                     MessageBox.Show("导入基本信息失败,请确保Excel表格正确！", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning); 
-                 
+                    throw;
              }
              
              // Returns the last range read so the caller can carry it forward.

@@ -1460,9 +1460,8 @@ namespace StatisticaSystem.Business
                     tSeqXxfw.Parent_id = baseId;
                     tSeqJypx.Parent_id = baseId;
 
-                    // Each assignment replaces the previous one, so the value returned shows only
-                    // whether the last table (Jypx) succeeded. A failure in an earlier child table
-                    // is not reflected in that value.
+                    // Each assignment replaces the previous one, so the value returned is the last
+                    // table's (Jypx) count. A failed child insert throws into the catch below.
                     result = TSeqJyjcDAO.addTSeqJyjc(tSeqJyjc);
                     result = TSeqRzjcDAO.addTSeqRzjc(tSeqRzjc);
                     result = TSeqJspsDAO.addtSeqJsps(tSeqJsps);

@@ -125,6 +125,7 @@ namespace StatisticaSystem.DBHelp
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                throw;
             }
             finally
             {
@@ -132,8 +133,8 @@ namespace StatisticaSystem.DBHelp
                 if (conn != null)
                     conn.Close();
             }
-            // Returns 0 both when no rows changed and when the statement failed, because
-            // exceptions are only written to the console.
+            // Returns the number of rows changed; a failed statement is written to the console
+            // and its exception passed on, so callers can tell it from no rows changed.
             return result;
         }
     }

@@ -391,15 +391,15 @@ namespace StatisticaSystem.DBHelp.DAO{
             // what makes the new row visible to getbaseDataList.
             sql += @"'1')";
 
-            // A failed insert is discarded without notice, and baseData is still returned. The
-            // caller cannot tell from the return value whether the row was written.
+            // A failed insert's exception is passed on to the caller; otherwise baseData is
+            // returned.
             try
             {
                 SqliteHelper.ExecuteNonQuery(sql);
             }
             catch (Exception e)
             {
-
+                throw;
             }
             return baseData;
         }
@@ -550,7 +550,7 @@ namespace StatisticaSystem.DBHelp.DAO{
             }
             catch (Exception e)
             {
-
+                throw;
             }
             return i;
         }
@@ -578,7 +578,7 @@ namespace StatisticaSystem.DBHelp.DAO{
             }
             catch (Exception e)
             {
-
+                throw;
             }
             return i;
         }

@@ -499,6 +499,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception e)
             {
+                throw;
             }
             return i;
         }
@@ -682,6 +683,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception e)
             {
+                throw;
             }
             return i;
         }
@@ -702,6 +704,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception e)
             {
+                throw;
             }
             return i;
         }
@@ -720,6 +723,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception e)
             {
+                throw;
             }
             return i;
         }

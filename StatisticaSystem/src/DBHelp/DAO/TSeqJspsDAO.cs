@@ -111,6 +111,7 @@ public class TSeqJspsDAO
             }
             catch (Exception)
             {
+                throw;
             }
             return count;
         }
@@ -182,6 +183,7 @@ public class TSeqJspsDAO
             }
             catch (Exception)
             {
+                throw;
             }
             return count;
         }
@@ -198,12 +200,13 @@ public class TSeqJspsDAO
             int count = 0;
             try
             {
-                // Any failure is swallowed and the method returns 0, which callers cannot tell
-                // apart from "no active row for this unit".
+                // A failure is passed on, so callers can tell it apart from "no active row for
+                // this unit" (0).
                 count = SqliteHelper.ExecuteNonQuery(sql);
             }
             catch (Exception)
             {
+                throw;
             }
             return count;
         }

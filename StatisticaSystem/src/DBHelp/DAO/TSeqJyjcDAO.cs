@@ -117,12 +117,13 @@ namespace StatisticaSystem.DBHelp.DAO
             int num = 0;
             try
             {
-                // Any database error is swallowed and num stays 0, so callers cannot tell a
-                // failure from an insert that affected nothing.
+                // A database error is passed on, so callers can tell a failure from an insert
+                // that affected nothing.
                 num = SqliteHelper.ExecuteNonQuery(sql);
             }
             catch (Exception ex)
             {
+                throw;
             }
             return num;
 
@@ -195,6 +196,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception ex)
             {
+                throw;
             }
             return num;
         }
@@ -214,6 +216,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception ex)
             {
+                throw;
             }
             return num;
         }

@@ -76,6 +76,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception e)
             {
+                throw;
             }
             return num;
         }
@@ -109,6 +110,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception e)
             {
+                throw;
             }
             return num;
         }
@@ -129,6 +131,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception e)
             {
+                throw;
             }
             return num;
         }

@@ -111,8 +111,7 @@ namespace StatisticaSystem.DBHelp.DAO
             // filter on.
             sql += "'1' ) ";
              
-            // Any failure is caught and 0 is returned, so callers see a failed insert as zero rows
-            // affected.
+            // A failure is passed on to the caller rather than returned as zero rows affected.
             int result = 0;
             try
             {
@@ -120,6 +119,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception ex)
             {
+                throw;
             }
             return result;
         }
@@ -181,6 +181,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception ex)
             {
+                throw;
             }
             return result;
         }
@@ -196,6 +197,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception ex)
             {
+                throw;
             }
             return result;
         }

@@ -107,8 +107,7 @@ namespace StatisticaSystem.DBHelp.DAO
         /// <summary>
         /// Inserts one record for the unit given by Parent_id. This method does not check whether
         /// an active row already exists for that unit. Returns the affected row count from
-        /// SqliteHelper.ExecuteNonQuery, or 0 if the call throws, since the exception is caught and
-        /// dropped.
+        /// SqliteHelper.ExecuteNonQuery; if the call throws, the exception is passed on.
         /// </summary>
         public static int addTSeqRzjc(SequenceRecord tSeqRzjc)
         {
@@ -303,7 +302,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception e)
             {
-               
+                throw;
             }
             return result;
         }
@@ -503,15 +502,15 @@ namespace StatisticaSystem.DBHelp.DAO
             int result = 0;
             try
             {
-                // As with insert, a failure is reported only as a 0 result.
+                // As with insert, a failure is passed on as the exception.
                 result = SqliteHelper.ExecuteNonQuery(sql);
             }
             catch (Exception e)
             {
-             
+                throw;
             }
-            // Returns the number of rows updated, or 0 when the update throws or no active row
-            // matched. Callers cannot tell these two cases apart from the value alone.
+            // Returns the number of rows updated, 0 when no active row matched; a failed update
+            // throws instead.
             return result;
         }
 
@@ -535,7 +534,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception e)
             {
-              
+                throw;
             }
             return result;
         }

@@ -5,7 +5,7 @@ using System.Linq;
 namespace StatisticaSystem.DBHelp.DAO
 {
     /// <summary>
-    /// Every method swallows database exceptions. Reads then return null, and writes return 0.
+    /// Reads swallow database exceptions and return null; writes pass them on to the caller.
     /// </summary>
     public class TSeqXxfwDAO
     {
@@ -78,7 +78,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             // The number of rows inserted, or 0 when the statement threw.
             return result;
@@ -123,7 +123,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return result;
         }
@@ -140,7 +140,7 @@ namespace StatisticaSystem.DBHelp.DAO
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return result;
         }
