@@ -72,6 +72,12 @@ namespace StatisticaSystem.Tests
             FormDriver.Answer(delegate { FormDriver.Click(card, "技术审评"); }, seq =>
             {
                 ((Seq3Control)TSeqOther.Cont).Seq3_a1Text1.Text = "8";
+                ((Seq3Control)TSeqOther.Cont).Seq3_a2Text1.Text = "6";
+                seq.Close();
+            });
+            FormDriver.Answer(delegate { FormDriver.Click(card, "认证检查"); }, seq =>
+            {
+                ((Seq2Control)TSeqOther.Cont).Seq2_a1Text1.Text = "5";
                 seq.Close();
             });
             Save(card);
@@ -99,12 +105,28 @@ namespace StatisticaSystem.Tests
                 ((Seq10Control)TSeqOther.Cont).Seq10_a1Text1.Text = "4班";
                 seq.Close();
             });
+            // Counts corrected to zero are stored as zero; the others keep their values.
+            FormDriver.Answer(delegate { FormDriver.Click(again, "技术审评"); }, seq =>
+            {
+                ((Seq3Control)TSeqOther.Cont).Seq3_a1Text1.Text = "0";
+                seq.Close();
+            });
+            FormDriver.Answer(delegate { FormDriver.Click(again, "认证检查"); }, seq =>
+            {
+                ((Seq2Control)TSeqOther.Cont).Seq2_a1Text1.Text = "";
+                seq.Close();
+            });
             Save(again);
             Assert.Contains("保存成功！", FormDriver.Messages[0]);
             Assert.Equal("0315-1234567", Unit("唐山市药品检验所")["base_phone"]);
             DataTable training = TSeqJypxDAO.getTSeqJypx(id).Tables[0];
             Assert.Single(training.Rows);
             Assert.Equal("4班", training.Rows[0]["jypx_a1"]);
+            DataTable review = TSeqJspsDAO.getTseqJsps(id).Tables[0];
+            Assert.Single(review.Rows);
+            Assert.Equal(0L, review.Rows[0]["jsps_a1"]);
+            Assert.Equal(6L, review.Rows[0]["jsps_a2"]);
+            Assert.Equal(0L, TSeqRzjcDAO.getTSeqRzjc(id).Tables[0].Rows[0]["rzjc_a1"]);
         }
 
         [Fact]

@@ -123,54 +123,51 @@ public class TSeqJspsDAO
         {
             string sql = "update t_seq_jsps set ";
 
-            // A field equal to 0 is left out of the SET list, so a zero in the entity leaves the
-            // stored value unchanged rather than overwriting it. For example, Jsps_a1 = 0 and
-            // Jsps_a2 = 5 produce only "jsps_a2='5', ".
-            sql += tSeqJsps.Jsps_a1 == 0 ? "" : "jsps_a1='" + tSeqJsps.Jsps_a1 + "', ";
-            sql += tSeqJsps.Jsps_a2 == 0 ? "" : "jsps_a2='" + tSeqJsps.Jsps_a2 + "', ";
-            sql += tSeqJsps.Jsps_a3 == 0 ? "" : "jsps_a3='" + tSeqJsps.Jsps_a3 + "', ";
+            // Every field is written, 0 included, so a count corrected to zero is stored as zero.
+            sql += "jsps_a1='" + tSeqJsps.Jsps_a1 + "', ";
+            sql += "jsps_a2='" + tSeqJsps.Jsps_a2 + "', ";
+            sql += "jsps_a3='" + tSeqJsps.Jsps_a3 + "', ";
 
-            sql += tSeqJsps.Jsps_b1 == 0 ? "" : "jsps_b1='" + tSeqJsps.Jsps_b1 + "', ";
-            sql += tSeqJsps.Jsps_b2 == 0 ? "" : "jsps_b2='" + tSeqJsps.Jsps_b2 + "', ";
-            sql += tSeqJsps.Jsps_b3 == 0 ? "" : "jsps_b3='" + tSeqJsps.Jsps_b3 + "', ";
-            sql += tSeqJsps.Jsps_b4 == 0 ? "" : "jsps_b4='" + tSeqJsps.Jsps_b4 + "', ";
+            sql += "jsps_b1='" + tSeqJsps.Jsps_b1 + "', ";
+            sql += "jsps_b2='" + tSeqJsps.Jsps_b2 + "', ";
+            sql += "jsps_b3='" + tSeqJsps.Jsps_b3 + "', ";
+            sql += "jsps_b4='" + tSeqJsps.Jsps_b4 + "', ";
 
-            sql += tSeqJsps.Jsps_c1 == 0 ? "" : "jsps_c1='" + tSeqJsps.Jsps_c1 + "', ";
-            sql += tSeqJsps.Jsps_c2 == 0 ? "" : "jsps_c2='" + tSeqJsps.Jsps_c2 + "', ";
-            sql += tSeqJsps.Jsps_c3 == 0 ? "" : "jsps_c3='" + tSeqJsps.Jsps_c3 + "', ";
-            sql += tSeqJsps.Jsps_c4 == 0 ? "" : "jsps_c4='" + tSeqJsps.Jsps_c4 + "', ";
-            sql += tSeqJsps.Jsps_c5 == 0 ? "" : "jsps_c5='" + tSeqJsps.Jsps_c5 + "', ";
+            sql += "jsps_c1='" + tSeqJsps.Jsps_c1 + "', ";
+            sql += "jsps_c2='" + tSeqJsps.Jsps_c2 + "', ";
+            sql += "jsps_c3='" + tSeqJsps.Jsps_c3 + "', ";
+            sql += "jsps_c4='" + tSeqJsps.Jsps_c4 + "', ";
+            sql += "jsps_c5='" + tSeqJsps.Jsps_c5 + "', ";
 
-            sql += tSeqJsps.Jsps_d1 == 0 ? "" : "jsps_d1='" + tSeqJsps.Jsps_d1 + "', ";
-            sql += tSeqJsps.Jsps_d2 == 0 ? "" : "jsps_d2='" + tSeqJsps.Jsps_d2 + "', ";
-            sql += tSeqJsps.Jsps_d3 == 0 ? "" : "jsps_d3='" + tSeqJsps.Jsps_d3 + "', ";
-            sql += tSeqJsps.Jsps_d4 == 0 ? "" : " jsps_d4='" + tSeqJsps.Jsps_d4 + "', ";
+            sql += "jsps_d1='" + tSeqJsps.Jsps_d1 + "', ";
+            sql += "jsps_d2='" + tSeqJsps.Jsps_d2 + "', ";
+            sql += "jsps_d3='" + tSeqJsps.Jsps_d3 + "', ";
+            sql += " jsps_d4='" + tSeqJsps.Jsps_d4 + "', ";
 
-            sql += tSeqJsps.Jsps_e1 == 0 ? "" : " jsps_e1='" + tSeqJsps.Jsps_e1 + "', ";
-            sql += tSeqJsps.Jsps_e2 == 0 ? "" : " jsps_e2='" + tSeqJsps.Jsps_e2 + "', ";
-            sql += tSeqJsps.Jsps_e3 == 0 ? "" : " jsps_e3='" + tSeqJsps.Jsps_e3 + "', ";
+            sql += " jsps_e1='" + tSeqJsps.Jsps_e1 + "', ";
+            sql += " jsps_e2='" + tSeqJsps.Jsps_e2 + "', ";
+            sql += " jsps_e3='" + tSeqJsps.Jsps_e3 + "', ";
 
-            sql += tSeqJsps.Jsps_f1 == 0 ? "" : " jsps_f1='" + tSeqJsps.Jsps_f1 + "', ";
-            sql += tSeqJsps.Jsps_f2 == 0 ? "" : " jsps_f2='" + tSeqJsps.Jsps_f2 + "', ";
-            sql += tSeqJsps.Jsps_f3 == 0 ? "" : " jsps_f3='" + tSeqJsps.Jsps_f3 + "', ";
-            sql += tSeqJsps.Jsps_f4 == 0 ? "" : " jsps_f4='" + tSeqJsps.Jsps_f4 + "', ";
-            sql += tSeqJsps.Jsps_f5 == 0 ? "" : " jsps_f5='" + tSeqJsps.Jsps_f5 + "', ";
+            sql += " jsps_f1='" + tSeqJsps.Jsps_f1 + "', ";
+            sql += " jsps_f2='" + tSeqJsps.Jsps_f2 + "', ";
+            sql += " jsps_f3='" + tSeqJsps.Jsps_f3 + "', ";
+            sql += " jsps_f4='" + tSeqJsps.Jsps_f4 + "', ";
+            sql += " jsps_f5='" + tSeqJsps.Jsps_f5 + "', ";
 
-            sql += tSeqJsps.Jsps_g1 == 0 ? "" : " jsps_g1='" + tSeqJsps.Jsps_g1 + "', ";
-            sql += tSeqJsps.Jsps_g2 == 0 ? "" : " jsps_g2='" + tSeqJsps.Jsps_g2 + "', ";
-            sql += tSeqJsps.Jsps_g3 == 0 ? "" : " jsps_g3='" + tSeqJsps.Jsps_g3 + "', ";
-            sql += tSeqJsps.Jsps_g4 == 0 ? "" : " jsps_g4='" + tSeqJsps.Jsps_g4 + "', ";
-            sql += tSeqJsps.Jsps_g5 == 0 ? "" : " jsps_g5='" + tSeqJsps.Jsps_g5 + "', ";
-            sql += tSeqJsps.Jsps_g6 == 0 ? "" : " jsps_g6='" + tSeqJsps.Jsps_g6 + "', ";
+            sql += " jsps_g1='" + tSeqJsps.Jsps_g1 + "', ";
+            sql += " jsps_g2='" + tSeqJsps.Jsps_g2 + "', ";
+            sql += " jsps_g3='" + tSeqJsps.Jsps_g3 + "', ";
+            sql += " jsps_g4='" + tSeqJsps.Jsps_g4 + "', ";
+            sql += " jsps_g5='" + tSeqJsps.Jsps_g5 + "', ";
+            sql += " jsps_g6='" + tSeqJsps.Jsps_g6 + "', ";
             // This last field has no trailing comma, while the others do. The TrimEnd below strips
-            // a trailing ", " or " " either way, so the list always ends cleanly whichever fields
-            // were included.
-            sql += tSeqJsps.Jsps_g7 == 0 ? "" : " jsps_g7='" + tSeqJsps.Jsps_g7 + "' ";
+            // a trailing ", " or " " either way, so the list always ends cleanly.
+            sql += " jsps_g7='" + tSeqJsps.Jsps_g7 + "' ";
 
             //去掉最后一个“, ”的逗号
             sql = sql.TrimEnd(' ', ',');
-            // When every field is 0, state is written back to itself, so the statement still
-            // matches the unit's row.
+            // Should the SET list be empty, state is written back to itself, so the statement
+            // still matches the unit's row.
             sql += sql.EndsWith(" set") ? " state=state" : "";
 
             // Only the active row for this unit is changed. Every active row sharing the parent_id

@@ -128,42 +128,43 @@ namespace StatisticaSystem.DBHelp.DAO
             string sql = "update t_seq_pjjc set ";
 
             sql += tSeqPjjc.ScoreA1 == "" ? "" : "pjjc_a1='" + EscapeSqlText(tSeqPjjc.ScoreA1) + "', ";
-            // A score of 0 or an empty text is left out of the SET list, so update never writes 0
-            // or "" over a stored value; those fields keep what the row already holds.
-            sql += tSeqPjjc.ScoreA10 == 0 ? "" :  "pjjc_a10='" + tSeqPjjc.ScoreA10 + "', ";
-            sql += tSeqPjjc.ScoreA11 == 0 ? "" :  "pjjc_a11='" + tSeqPjjc.ScoreA11 + "', ";
-            sql += tSeqPjjc.ScoreA12 == 0 ? "" :  "pjjc_a12='" + tSeqPjjc.ScoreA12 + "', ";
-            sql += tSeqPjjc.ScoreA13 == 0 ? "" :  "pjjc_a13='" + tSeqPjjc.ScoreA13 + "', ";
-            sql += tSeqPjjc.ScoreA14 == 0 ? "" : "pjjc_a14='" + tSeqPjjc.ScoreA14 + "', ";
-            sql += tSeqPjjc.ScoreA2 == 0 ? "" :  "pjjc_a2='" + tSeqPjjc.ScoreA2 + "', ";
-            sql += tSeqPjjc.ScoreA3 == 0 ? "" :  "pjjc_a3='" + tSeqPjjc.ScoreA3 + "', ";
-            sql += tSeqPjjc.ScoreA4 == 0 ? "" :  "pjjc_a4='" + tSeqPjjc.ScoreA4 + "', ";
-            sql += tSeqPjjc.ScoreA5 == 0 ? "" :  "pjjc_a5='" + tSeqPjjc.ScoreA5 + "', ";
-            sql += tSeqPjjc.ScoreA6 == 0 ? "" : "pjjc_a6='" + tSeqPjjc.ScoreA6 + "', ";
-            sql += tSeqPjjc.ScoreA7 == 0 ? "" :  "pjjc_a7='" + tSeqPjjc.ScoreA7 + "', ";
-            sql += tSeqPjjc.ScoreA8 == 0 ? "" :  "pjjc_a8='" + tSeqPjjc.ScoreA8 + "', ";
-            sql += tSeqPjjc.ScoreA9 == 0 ? "" :  "pjjc_a9='" + tSeqPjjc.ScoreA9 + "', ";
+            // Every score is written, 0 included, so a score corrected to zero is stored as zero.
+            // Only a1 and b1, the years the form does not enter, are left out when empty or 0 and
+            // keep what the row already holds.
+            sql += "pjjc_a10='" + tSeqPjjc.ScoreA10 + "', ";
+            sql += "pjjc_a11='" + tSeqPjjc.ScoreA11 + "', ";
+            sql += "pjjc_a12='" + tSeqPjjc.ScoreA12 + "', ";
+            sql += "pjjc_a13='" + tSeqPjjc.ScoreA13 + "', ";
+            sql += "pjjc_a14='" + tSeqPjjc.ScoreA14 + "', ";
+            sql += "pjjc_a2='" + tSeqPjjc.ScoreA2 + "', ";
+            sql += "pjjc_a3='" + tSeqPjjc.ScoreA3 + "', ";
+            sql += "pjjc_a4='" + tSeqPjjc.ScoreA4 + "', ";
+            sql += "pjjc_a5='" + tSeqPjjc.ScoreA5 + "', ";
+            sql += "pjjc_a6='" + tSeqPjjc.ScoreA6 + "', ";
+            sql += "pjjc_a7='" + tSeqPjjc.ScoreA7 + "', ";
+            sql += "pjjc_a8='" + tSeqPjjc.ScoreA8 + "', ";
+            sql += "pjjc_a9='" + tSeqPjjc.ScoreA9 + "', ";
             sql += tSeqPjjc.ScoreB1 == 0 ? "" : "pjjc_b1='" + tSeqPjjc.ScoreB1 + "', ";
-            sql += tSeqPjjc.ScoreB10 == 0 ? "" : "pjjc_b10='" + tSeqPjjc.ScoreB10 + "', ";
-            sql += tSeqPjjc.ScoreB11 == 0 ? "" : "pjjc_b11='" + tSeqPjjc.ScoreB11 + "', ";
-            sql += tSeqPjjc.ScoreB12 == 0 ? "" : "pjjc_b12='" + tSeqPjjc.ScoreB12 + "', ";
-            sql += tSeqPjjc.ScoreB13 == 0 ? "" : "pjjc_b13='" + tSeqPjjc.ScoreB13 + "', ";
-            sql += tSeqPjjc.ScoreB2 == 0 ? "" : "pjjc_b2='" + tSeqPjjc.ScoreB2 + "', ";
-            sql += tSeqPjjc.ScoreB3 == 0 ? "" : "pjjc_b3='" + tSeqPjjc.ScoreB3 + "', ";
-            sql += tSeqPjjc.ScoreB4 == 0 ? "" : "pjjc_b4='" + tSeqPjjc.ScoreB4 + "', ";
-            sql += tSeqPjjc.ScoreB5 == 0 ? "" : "pjjc_b5='" + tSeqPjjc.ScoreB5 + "', ";
-            sql += tSeqPjjc.ScoreB6 == 0 ? "" :"pjjc_b6='" + tSeqPjjc.ScoreB6 + "', ";
-            sql += tSeqPjjc.ScoreB7 == 0 ? "" :"pjjc_b7='" + tSeqPjjc.ScoreB7 + "', ";
-            sql += tSeqPjjc.ScoreB8 == 0 ? "" : "pjjc_b8='" + tSeqPjjc.ScoreB8 + "', ";
-            sql += tSeqPjjc.ScoreB9 == 0 ? "" : "pjjc_b9='" + tSeqPjjc.ScoreB9 + "', ";
-            sql += tSeqPjjc.ScoreC1 == 0 ? "" : "pjjc_c1='" + tSeqPjjc.ScoreC1 + "', ";
-            sql += tSeqPjjc.ScoreC2 == 0 ? "" : "pjjc_c2='" + tSeqPjjc.ScoreC2 + "', ";
-            sql += tSeqPjjc.ScoreC3 == 0 ? "" : "pjjc_c3='" + tSeqPjjc.ScoreC3 + "', ";
-            sql += tSeqPjjc.ScoreC4 == 0 ? "" : "pjjc_c4='" + tSeqPjjc.ScoreC4 + "', ";
-            sql += tSeqPjjc.ScoreC5 == 0 ? "" : "pjjc_c5='" + tSeqPjjc.ScoreC5 + "', ";
-            sql += tSeqPjjc.ScoreC6 == 0 ? ""  : "pjjc_c6='" + tSeqPjjc.ScoreC6 + "' ";
+            sql += "pjjc_b10='" + tSeqPjjc.ScoreB10 + "', ";
+            sql += "pjjc_b11='" + tSeqPjjc.ScoreB11 + "', ";
+            sql += "pjjc_b12='" + tSeqPjjc.ScoreB12 + "', ";
+            sql += "pjjc_b13='" + tSeqPjjc.ScoreB13 + "', ";
+            sql += "pjjc_b2='" + tSeqPjjc.ScoreB2 + "', ";
+            sql += "pjjc_b3='" + tSeqPjjc.ScoreB3 + "', ";
+            sql += "pjjc_b4='" + tSeqPjjc.ScoreB4 + "', ";
+            sql += "pjjc_b5='" + tSeqPjjc.ScoreB5 + "', ";
+            sql += "pjjc_b6='" + tSeqPjjc.ScoreB6 + "', ";
+            sql += "pjjc_b7='" + tSeqPjjc.ScoreB7 + "', ";
+            sql += "pjjc_b8='" + tSeqPjjc.ScoreB8 + "', ";
+            sql += "pjjc_b9='" + tSeqPjjc.ScoreB9 + "', ";
+            sql += "pjjc_c1='" + tSeqPjjc.ScoreC1 + "', ";
+            sql += "pjjc_c2='" + tSeqPjjc.ScoreC2 + "', ";
+            sql += "pjjc_c3='" + tSeqPjjc.ScoreC3 + "', ";
+            sql += "pjjc_c4='" + tSeqPjjc.ScoreC4 + "', ";
+            sql += "pjjc_c5='" + tSeqPjjc.ScoreC5 + "', ";
+            sql += "pjjc_c6='" + tSeqPjjc.ScoreC6 + "' ";
             // Trailing commas and spaces are cut so the statement ends cleanly whichever field
-            // came last, e.g. "pjjc_a2='5', " becomes "pjjc_a2='5'". If every field is skipped,
+            // came last, e.g. "pjjc_c6='5' " becomes "pjjc_c6='5'". Should the SET list be empty,
             // state is written back to itself, so the statement still matches the unit's row.
             sql = sql.TrimEnd(' ', ',');
             sql += sql.EndsWith(" set") ? " state=state" : "";

@@ -100,11 +100,10 @@ namespace StatisticaSystem.DBHelp.DAO
             sql += tSeqXxfw.Xxfw_a23 == "" ? "" : "xxfw_a23='" + Escape(tSeqXxfw.Xxfw_a23) + "', ";
             sql = sql + "xxfw_a231='" + Escape(tSeqXxfw.Xxfw_a231) + "', ";
             sql = sql + "xxfw_a232='" + Escape(tSeqXxfw.Xxfw_a232) + "', ";
-            // A count of 0 is treated as "not given" and keeps the stored count, so an update
-            // cannot set these three counts back to zero.
-            sql += tSeqXxfw.Xxfw_a31 == 0 ? "" : "xxfw_a31='" + tSeqXxfw.Xxfw_a31 + "', ";
-            sql += tSeqXxfw.Xxfw_a32 == 0 ? "" : "xxfw_a32='" + tSeqXxfw.Xxfw_a32 + "', ";
-            sql += tSeqXxfw.Xxfw_a33 == 0 ? "" : "xxfw_a33='" + tSeqXxfw.Xxfw_a33 + "', ";
+            // The three counts are always written, so an update can set them back to zero.
+            sql += "xxfw_a31='" + tSeqXxfw.Xxfw_a31 + "', ";
+            sql += "xxfw_a32='" + tSeqXxfw.Xxfw_a32 + "', ";
+            sql += "xxfw_a33='" + tSeqXxfw.Xxfw_a33 + "', ";
             sql += tSeqXxfw.Xxfw_a41 == "" ? "" : "xxfw_a41='" + Escape(tSeqXxfw.Xxfw_a41) + "', ";
             sql += tSeqXxfw.Xxfw_a42 == "" ? "" : "xxfw_a42='" + Escape(tSeqXxfw.Xxfw_a42) + "', ";
             sql += tSeqXxfw.Xxfw_a431 == "" ? "" : "xxfw_a431='" + Escape(tSeqXxfw.Xxfw_a431) + "', ";
