@@ -70,6 +70,20 @@ namespace StatisticaSystem.Tests
             string file = Path.Combine(Folder("combined"), "综合报表.xls");
             FormDriver.Answer(delegate { ExcelHelperForWrite.outPutAllDataForExcel(TRenshiBaseInfoDAO.getBaseInfoListForExport().Tables[0], file, Progress); });
             Assert.Equal("甲检验所", Sheet(file, "基本信息").GetRow(1).GetCell(9).StringCellValue);
+            IWorkbook book;
+            using (FileStream stream = File.OpenRead(file)) book = WorkbookFactory.Create(stream);
+            // 甲's section rows: a count computed by a formula next to plain and empty cells.
+            foreach (string name in new[] { "认证检查机构能力评估", "药品审评及药品审评能力水平情况", "检验检测相关情况" })
+            {
+                ISheet section = book.GetSheet(name) ?? book.CreateSheet(name);
+                Put(section, "A1", "单位名称");
+                Put(section, "A2", "甲检验所");
+                Put(section, "B2", name == "检验检测相关情况" ? (object)"是" : 2);
+                ICell sum = section.GetRow(1).CreateCell(name == "检验检测相关情况" ? 13 : 2);
+                sum.SetCellFormula("1+2");
+                sum.SetCellValue(3);
+            }
+            using (FileStream stream = File.Create(file)) book.Write(stream);
 
             TestDatabase.Fresh();
             Pick("openFileDialog", "FileName", file);
@@ -77,10 +91,12 @@ namespace StatisticaSystem.Tests
             int id = TRenshiBaseInfoDAO.getBaseIdForUnit("乙检验所");
             Assert.NotEqual(0, id);
             Assert.Equal("乙检验所培训", TSeqJypxDAO.getTSeqJypx(id).Tables[0].Rows[0]["jypx_a1"]);
+            int first = TRenshiBaseInfoDAO.getBaseIdForUnit("甲检验所");
+            Assert.Equal(3L, TSeqRzjcDAO.getTSeqRzjc(first).Tables[0].Rows[0]["rzjc_a2"]);
+            Assert.Equal(3L, TSeqJspsDAO.getTseqJsps(first).Tables[0].Rows[0]["jsps_a2"]);
+            Assert.Equal(3L, TSeqJyjcDAO.getTSeqJyjc(first).Tables[0].Rows[0]["jyjc_b11"]);
 
             // Imported again over the stored units: 甲's total (合计) is a formula, 乙's 男 is not a number.
-            IWorkbook book;
-            using (FileStream stream = File.OpenRead(file)) book = WorkbookFactory.Create(stream);
             Put(book.GetSheet("基本信息"), "CS2", 3);
             Put(book.GetSheet("基本信息"), "CT2", 4);
             ICell total = book.GetSheet("基本信息").GetRow(1).CreateCell(95);
@@ -199,6 +215,13 @@ namespace StatisticaSystem.Tests
             Put(b, "C27", "公益一类");
             Put(b, "E126", "是");
             foreach (string cell in "B57 B44 C89 C97 C102 B119 B136 B151 B160".Split(' ')) Put(b, cell, "无");
+            // 认证检查: a plain count, a total computed by a formula, the other cells left empty.
+            ISheet rzjc = book.CreateSheet("认证检查机构能力评估");
+            Put(rzjc, "B5", 2);
+            ICell total = rzjc.GetRow(4).CreateCell(13);
+            total.SetCellFormula("B5+C5");
+            total.SetCellValue(2);
+            Put(rzjc, "A51", "实验室管理制度健全。");
             ISheet training = book.CreateSheet("教育培训机构情况");
             Put(training, "B6", "5班/200人次");
             foreach (string cell in "D6 F6 H6 J6 L6".Split(' ')) Put(training, cell, "无");
@@ -221,6 +244,10 @@ namespace StatisticaSystem.Tests
             Assert.Equal(15L, unit["base_b21"]);
             Assert.Equal("60", unit["base_org_seq_p1"]);
             Assert.Equal("5班/200人次", TSeqJypxDAO.getTSeqJypx(TRenshiBaseInfo.Base_id).Tables[0].Rows[0]["jypx_a1"]);
+            DataRow rzjcRow = TSeqRzjcDAO.getTSeqRzjc(TRenshiBaseInfo.Base_id).Tables[0].Rows[0];
+            Assert.Equal(2L, rzjcRow["rzjc_a1"]);
+            Assert.Equal(2L, rzjcRow["rzjc_a13"]);
+            Assert.Equal(0L, rzjcRow["rzjc_a2"]);
         }
 
         [Fact]

@@ -94,8 +94,8 @@ namespace StatisticaSystem.Business
             tSeqJyjc.Jyjc_b12 = Convert.ToInt32(Convert.ToString(rang.Formula).Trim().Substring(e + 4, i - e - 4));
             e = Convert.ToString(rang.Formula).Trim().IndexOf("合格率：");
             i = Convert.ToString(rang.Formula).Trim().IndexOf("）%");
-            // "合格率：" is 4 characters plus the bracket, hence the offset of 5. A decimal pass rate
-            // such as 98.5 makes Convert.ToInt32 throw, because only integers are accepted.
+            // "合格率：" is 4 characters plus the bracket, hence the offset of 5. The rate is read
+            // as a decimal, so 98.5 is kept.
             tSeqJyjc.Jyjc_b13 = Convert.ToSingle(Convert.ToString(rang.Formula).Trim().Substring(e + 5, i - e - 5));
 
             rang = sheet.get_Range("A15", Type.Missing);

@@ -123,17 +123,17 @@ namespace StatisticaSystem.Business
 
             rang = sheet.get_Range("D12");
 
-            // Convert.ToInt32 on the cell's Formula string throws on a blank or non-numeric cell.
-            // D12, F12 and H12 must therefore always be filled with whole numbers.
-            tSeqXxfw.Xxfw_a31 = Convert.ToInt32(rang.Formula);
+            // Convert.ToInt32 on the cell's Value2 gives 0 for a blank cell and a formula's
+            // computed value; non-numeric text in D12, F12 or H12 throws.
+            tSeqXxfw.Xxfw_a31 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("F12");
 
-            tSeqXxfw.Xxfw_a32 = Convert.ToInt32(rang.Formula);
+            tSeqXxfw.Xxfw_a32 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("H12");
 
-            tSeqXxfw.Xxfw_a33 = Convert.ToInt32(rang.Formula);
+            tSeqXxfw.Xxfw_a33 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("D13");
 
@@ -388,93 +388,93 @@ namespace StatisticaSystem.Business
 
             rang = sheet.get_Range("E2");
 
-            tSeqJsps.Jsps_a1 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_a1 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E3");
 
-            tSeqJsps.Jsps_a2 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_a2 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E4");
 
-            tSeqJsps.Jsps_a3 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_a3 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E5");
 
-            tSeqJsps.Jsps_b1 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_b1 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E6");
 
-            tSeqJsps.Jsps_b2 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_b2 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E7");
 
-            tSeqJsps.Jsps_b3 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_b3 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E8");
 
-            tSeqJsps.Jsps_b4 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_b4 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E9");
 
-            tSeqJsps.Jsps_c1 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_c1 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E10");
 
-            tSeqJsps.Jsps_c2 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_c2 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E11");
 
-            tSeqJsps.Jsps_c3 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_c3 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E12");
 
-            tSeqJsps.Jsps_c4 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_c4 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E13");
 
-            tSeqJsps.Jsps_c5 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_c5 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E14");
 
-            tSeqJsps.Jsps_d1 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_d1 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E15");
 
-            tSeqJsps.Jsps_d2 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_d2 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E16");
 
-            tSeqJsps.Jsps_d3 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_d3 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E17");
 
-            tSeqJsps.Jsps_d4 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_d4 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E18");
 
-            tSeqJsps.Jsps_e1 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_e1 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E19");
 
-            tSeqJsps.Jsps_e2 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_e2 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E20");
 
-            tSeqJsps.Jsps_e3 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_e3 = Convert.ToInt32(rang.Value2);
 
             // The f and g groups come from rows 50 and 53, which are read across columns. Rows 21
             // to 49 are skipped.
             rang = sheet.get_Range("B50");
 
-            tSeqJsps.Jsps_f1 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_f1 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("C50");
 
-            tSeqJsps.Jsps_f2 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_f2 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("D50");
 
-            tSeqJsps.Jsps_f3 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_f3 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E50");
 
@@ -482,7 +482,7 @@ namespace StatisticaSystem.Business
             // Every other cell here must hold a whole number.
             if (!rang.Formula.ToString().Trim().Equals(""))
             {
-                tSeqJsps.Jsps_f4 = Convert.ToInt32(rang.Formula);
+                tSeqJsps.Jsps_f4 = Convert.ToInt32(rang.Value2);
             }
             else
             {
@@ -491,35 +491,35 @@ namespace StatisticaSystem.Business
 
             rang = sheet.get_Range("G50");
 
-            tSeqJsps.Jsps_f5 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_f5 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("B53");
 
-            tSeqJsps.Jsps_g1 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_g1 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("C53");
 
-            tSeqJsps.Jsps_g2 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_g2 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("D53");
 
-            tSeqJsps.Jsps_g3 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_g3 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("E53");
 
-            tSeqJsps.Jsps_g4 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_g4 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("F53");
 
-            tSeqJsps.Jsps_g5 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_g5 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("G53");
 
-            tSeqJsps.Jsps_g6 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_g6 = Convert.ToInt32(rang.Value2);
 
             rang = sheet.get_Range("H53");
 
-            tSeqJsps.Jsps_g7 = Convert.ToInt32(rang.Formula);
+            tSeqJsps.Jsps_g7 = Convert.ToInt32(rang.Value2);
 
             try
             {

@@ -283,70 +283,70 @@ namespace StatisticaSystem.Business
 
                 //编制数
                 rang = sheet.get_Range("BF" + i, Type.Missing);
-                // For an empty cell, "0" is substituted, so a blank stores 0. Any other text that
-                // is not an integer, such as "12.5", "1,200" or a formula, makes int.Parse throw.
-                // That aborts the whole import, not just this row.
-                baseInfo.Base_b21 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                // For an empty cell, "0" is substituted, so a blank stores 0, and a formula gives
+                // its computed value. Any other value that is not an integer, such as "12.5" or
+                // "1,200", makes int.Parse throw. That aborts the whole import, not just this row.
+                baseInfo.Base_b21 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //在职职工
                 rang = sheet.get_Range("BG" + i, Type.Missing);
-                baseInfo.Base_b22 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b22 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //离退休职工
                 rang = sheet.get_Range("BH" + i, Type.Missing);
-                baseInfo.Base_b23 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b23 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //职业年金单位缴费
                 rang = sheet.get_Range("BI" + i, Type.Missing);
-                baseInfo.Base_b24 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b24 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //工资
                 rang = sheet.get_Range("BJ" + i, Type.Missing);
-                baseInfo.Base_b25 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b25 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //不定时奖金
                 rang = sheet.get_Range("BK" + i, Type.Missing);
-                baseInfo.Base_b26 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b26 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //其他对个人的支出
                 rang = sheet.get_Range("BL" + i, Type.Missing);
-                baseInfo.Base_b27 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b27 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //离退休补贴
                 rang = sheet.get_Range("BM" + i, Type.Missing);
-                baseInfo.Base_b28 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b28 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //职业年金
                 rang = sheet.get_Range("BN" + i, Type.Missing);
-                baseInfo.Base_b31 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b31 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //津补贴及社会保障缴费
                 rang = sheet.get_Range("BO" + i, Type.Missing);
-                baseInfo.Base_b32 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b32 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //医保及其他保险缴费
                 rang = sheet.get_Range("BP" + i, Type.Missing);
-                baseInfo.Base_b33 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b33 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //福利费及工会经费
                 rang = sheet.get_Range("BQ" + i, Type.Missing);
-                baseInfo.Base_b34 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b34 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //公务员住房公积金
                 rang = sheet.get_Range("BR" + i, Type.Missing);
-                baseInfo.Base_b35 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b35 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //其他人员住房公积金
                 rang = sheet.get_Range("BS" + i, Type.Missing);
-                baseInfo.Base_b36 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b36 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //公务员医疗补助统筹
                 rang = sheet.get_Range("BT" + i, Type.Missing);
-                baseInfo.Base_b37 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b37 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //其他人员商业保险统筹
                 rang = sheet.get_Range("BU" + i, Type.Missing);
-                baseInfo.Base_b38 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_b38 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //其他
                 rang = sheet.get_Range("BV" + i, Type.Missing);
@@ -356,87 +356,87 @@ namespace StatisticaSystem.Business
 
                 //其中公务员
                 rang = sheet.get_Range("BW" + i, Type.Missing);
-                baseInfo.Base_c1 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c1 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //行政管理
                 rang = sheet.get_Range("BX" + i, Type.Missing);
-                baseInfo.Base_c111 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c111 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //军队干部援藏管理
                 rang = sheet.get_Range("BY" + i, Type.Missing);
-                baseInfo.Base_c112 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c112 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //专业技术人员
                 rang = sheet.get_Range("BZ" + i, Type.Missing);
-                baseInfo.Base_c114 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c114 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //其中：取得国际（外）院士资格
                 rang = sheet.get_Range("CA" + i, Type.Missing);
-                baseInfo.Base_c1121 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c1121 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //仪器分析
                 rang = sheet.get_Range("CB" + i, Type.Missing);
-                baseInfo.Base_c113 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c113 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //事业单位
                 rang = sheet.get_Range("CC" + i, Type.Missing);
-                baseInfo.Base_c121 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c121 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //企业
                 rang = sheet.get_Range("CD" + i, Type.Missing);
-                baseInfo.Base_c122 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c122 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //合同工人
                 rang = sheet.get_Range("CE" + i, Type.Missing);
-                baseInfo.Base_c2 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c2 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //长期
                 rang = sheet.get_Range("CF" + i, Type.Missing);
-                baseInfo.Base_c31 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c31 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //临时
                 rang = sheet.get_Range("CG" + i, Type.Missing);
-                baseInfo.Base_c32 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c32 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //离休
                 rang = sheet.get_Range("CH" + i, Type.Missing);
-                baseInfo.Base_c33 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c33 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //退休
                 rang = sheet.get_Range("CI" + i, Type.Missing);
-                baseInfo.Base_c34 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c34 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //退职
                 rang = sheet.get_Range("CJ" + i, Type.Missing);
-                baseInfo.Base_c35 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c35 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //遗属
                 rang = sheet.get_Range("CK" + i, Type.Missing);
-                baseInfo.Base_c36 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c36 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //当年毕业大专生
                 rang = sheet.get_Range("CL" + i, Type.Missing);
-                baseInfo.Base_c41 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c41 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //硕士生
                 rang = sheet.get_Range("CM" + i, Type.Missing);
-                baseInfo.Base_c42 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c42 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //双肩挑
                 rang = sheet.get_Range("CN" + i, Type.Missing);
-                baseInfo.Base_c43 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c43 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //博士生
                 rang = sheet.get_Range("CO" + i, Type.Missing);
-                baseInfo.Base_c44 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c44 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //博士后
                 rang = sheet.get_Range("CP" + i, Type.Missing);
-                baseInfo.Base_c45 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c45 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //截止上年末离职离岗人员
                 rang = sheet.get_Range("CQ" + i, Type.Missing);
-                baseInfo.Base_c46 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c46 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //合计
                 rang = sheet.get_Range("CR" + i, Type.Missing);
@@ -444,43 +444,43 @@ namespace StatisticaSystem.Business
 
                 //男
                 rang = sheet.get_Range("CS" + i, Type.Missing);
-                baseInfo.Base_c52 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c52 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //女
                 rang = sheet.get_Range("CT" + i, Type.Missing);
-                baseInfo.Base_c53 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c53 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //少数民族  
                 rang = sheet.get_Range("CU" + i, Type.Missing);
-                baseInfo.Base_c54 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c54 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //博士及以上
                 rang = sheet.get_Range("CV" + i, Type.Missing);
-                baseInfo.Base_c55 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c55 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //硕士学位
                 rang = sheet.get_Range("CW" + i, Type.Missing);
-                baseInfo.Base_c56 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c56 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //大学本科学历
                 rang = sheet.get_Range("CX" + i, Type.Missing);
-                baseInfo.Base_c57 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c57 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //大专、中专                       
                 rang = sheet.get_Range("CY" + i, Type.Missing);
-                baseInfo.Base_c61 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c61 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //高中及以下学历
                 rang = sheet.get_Range("CZ" + i, Type.Missing);
-                baseInfo.Base_c62 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c62 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //35岁以下（含35岁）
                 rang = sheet.get_Range("DA" + i, Type.Missing);
-                baseInfo.Base_c63 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c63 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //56岁以上（含56岁）
                 rang = sheet.get_Range("DB" + i, Type.Missing);
-                baseInfo.Base_c64 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_c64 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //研究人员总数
                 rang = sheet.get_Range("DC" + i, Type.Missing);
@@ -488,7 +488,7 @@ namespace StatisticaSystem.Business
                 // above, a bad value here stores 0 instead of stopping the import. iData is
                 // shared, but every TryParse overwrites it, so no value carries over between
                 // columns.
-                int.TryParse(Convert.ToString(rang.Formula), out iData);
+                int.TryParse(Convert.ToString(rang.Value2), out iData);
                 baseInfo.Base_c7 = iData;
 
                 //职务（职称）聘任情况
@@ -513,30 +513,30 @@ namespace StatisticaSystem.Business
 
                 //博士后科研流动站
                 rang = sheet.get_Range("DI" + i, Type.Missing);
-                baseInfo.Base_d11 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_d11 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //博士生培养数
                 rang = sheet.get_Range("DJ" + i, Type.Missing);
                 // float.Parse uses the current culture. Under a culture whose decimal separator is
                 // a comma, "3.5" does not parse as three and a half. "0.0" is the fallback for an
                 // empty cell.
-                baseInfo.Base_d12 = float.Parse((Convert.ToString(rang.Formula) == "") ? "0.0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_d12 = float.Parse((Convert.ToString(rang.Value2) == "") ? "0.0" : Convert.ToString(rang.Value2));
 
                 //硕士生培养
                 rang = sheet.get_Range("DK" + i, Type.Missing);
-                baseInfo.Base_d13 = float.Parse((Convert.ToString(rang.Formula) == "") ? "0.0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_d13 = float.Parse((Convert.ToString(rang.Value2) == "") ? "0.0" : Convert.ToString(rang.Value2));
 
                 // 毕业生总数
                 rang = sheet.get_Range("DL" + i, Type.Missing);
-                baseInfo.Base_d14 = float.Parse((Convert.ToString(rang.Formula) == "") ? "0.0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_d14 = float.Parse((Convert.ToString(rang.Value2) == "") ? "0.0" : Convert.ToString(rang.Value2));
 
                 //盖章签发人员总数
                 rang = sheet.get_Range("DM" + i, Type.Missing);
-                baseInfo.Base_d22 = float.Parse((Convert.ToString(rang.Formula) == "") ? "0.0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_d22 = float.Parse((Convert.ToString(rang.Value2) == "") ? "0.0" : Convert.ToString(rang.Value2));
 
                 //四、五级正副职
                 rang = sheet.get_Range("DN" + i, Type.Missing);
-                baseInfo.Base_d23 = float.Parse((Convert.ToString(rang.Formula) == "") ? "0.0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_d23 = float.Parse((Convert.ToString(rang.Value2) == "") ? "0.0" : Convert.ToString(rang.Value2));
 
                 //接收预算单位划转人员
                 rang = sheet.get_Range("DO" + i, Type.Missing);
@@ -544,55 +544,55 @@ namespace StatisticaSystem.Business
 
                 //自行招聘工勤人员
                 rang = sheet.get_Range("DP" + i, Type.Missing);
-                baseInfo.Base_e21 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_e21 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //购买服务人员数
                 rang = sheet.get_Range("DQ" + i, Type.Missing);
-                baseInfo.Base_e22 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_e22 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //离退休人员服务管理计划外用人
                 rang = sheet.get_Range("DR" + i, Type.Missing);
-                baseInfo.Base_e23 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_e23 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //保洁司机保卫物业人员
                 rang = sheet.get_Range("DS" + i, Type.Missing);
-                baseInfo.Base_e24 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_e24 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //其他聘用人员
                 rang = sheet.get_Range("DT" + i, Type.Missing);
-                baseInfo.Base_e25 = int.Parse((Convert.ToString(rang.Formula) == "") ? "0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_e25 = int.Parse((Convert.ToString(rang.Value2) == "") ? "0" : Convert.ToString(rang.Value2));
 
                 //外派人员
                 rang = sheet.get_Range("DU" + i, Type.Missing);
-                baseInfo.Base_e26 = float.Parse((Convert.ToString(rang.Formula) == "") ? "0.0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_e26 = float.Parse((Convert.ToString(rang.Value2) == "") ? "0.0" : Convert.ToString(rang.Value2));
 
                 //上年度预算拨款
                 rang = sheet.get_Range("DV" + i, Type.Missing);
-                baseInfo.Base_f1 = float.Parse((Convert.ToString(rang.Formula) == "") ? "0.0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_f1 = float.Parse((Convert.ToString(rang.Value2) == "") ? "0.0" : Convert.ToString(rang.Value2));
 
                 //上年度现金及流动资产余额
                 rang = sheet.get_Range("DW" + i, Type.Missing);
-                baseInfo.Base_f2 = float.Parse((Convert.ToString(rang.Formula) == "") ? "0.0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_f2 = float.Parse((Convert.ToString(rang.Value2) == "") ? "0.0" : Convert.ToString(rang.Value2));
 
                 //上年度营收稳定性
                 rang = sheet.get_Range("DX" + i, Type.Missing);
-                baseInfo.Base_f3 = float.Parse((Convert.ToString(rang.Formula) == "") ? "0.0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_f3 = float.Parse((Convert.ToString(rang.Value2) == "") ? "0.0" : Convert.ToString(rang.Value2));
 
                 //上年度资产负债率
                 rang = sheet.get_Range("DY" + i, Type.Missing);
-                baseInfo.Base_f4 = float.Parse((Convert.ToString(rang.Formula) == "") ? "0.0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_f4 = float.Parse((Convert.ToString(rang.Value2) == "") ? "0.0" : Convert.ToString(rang.Value2));
 
                 //2016年度预算拨款
                 rang = sheet.get_Range("DZ" + i, Type.Missing);
-                baseInfo.Base_g1 = float.Parse((Convert.ToString(rang.Formula) == "") ? "0.0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_g1 = float.Parse((Convert.ToString(rang.Value2) == "") ? "0.0" : Convert.ToString(rang.Value2));
 
                 //2016年末财政基本拨款结转结余
                 rang = sheet.get_Range("EA" + i, Type.Missing);
-                baseInfo.Base_g2 = float.Parse((Convert.ToString(rang.Formula) == "") ? "0.0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_g2 = float.Parse((Convert.ToString(rang.Value2) == "") ? "0.0" : Convert.ToString(rang.Value2));
 
                 //2016年末专项结转结余
                 rang = sheet.get_Range("EB" + i, Type.Missing);
-                baseInfo.Base_g3 = float.Parse((Convert.ToString(rang.Formula) == "") ? "0.0" : Convert.ToString(rang.Formula));
+                baseInfo.Base_g3 = float.Parse((Convert.ToString(rang.Value2) == "") ? "0.0" : Convert.ToString(rang.Value2));
 
                 //基本建设
                 rang = sheet.get_Range("EC" + i, Type.Missing);
@@ -637,37 +637,37 @@ namespace StatisticaSystem.Business
 
                 //管理岗管理人员数
                 rang = sheet.get_Range("EL" + i, Type.Missing);
-                int.TryParse(Convert.ToString(rang.Formula), out iData);
+                int.TryParse(Convert.ToString(rang.Value2), out iData);
                 baseInfo.Base_c81 = iData;
 
                 //专业技术岗管理人员数
                 rang = sheet.get_Range("EM" + i, Type.Missing);
-                int.TryParse(Convert.ToString(rang.Formula), out iData);
+                int.TryParse(Convert.ToString(rang.Value2), out iData);
                 baseInfo.Base_c82 = iData;
 
                 //工勤技能岗管理人员数
                 rang = sheet.get_Range("EN" + i, Type.Missing);
-                int.TryParse(Convert.ToString(rang.Formula), out iData);
+                int.TryParse(Convert.ToString(rang.Value2), out iData);
                 baseInfo.Base_c83 = iData;
 
                 //其中领导职员
                 rang = sheet.get_Range("EO" + i, Type.Missing);
-                int.TryParse(Convert.ToString(rang.Formula), out iData);
+                int.TryParse(Convert.ToString(rang.Value2), out iData);
                 baseInfo.Base_c84 = iData;
 
                 //管理人员总数
                 rang = sheet.get_Range("EP" + i, Type.Missing);
-                int.TryParse(Convert.ToString(rang.Formula), out iData);
+                int.TryParse(Convert.ToString(rang.Value2), out iData);
                 baseInfo.Base_c9 = iData;
 
                 //其中：科技管理人员数
                 rang = sheet.get_Range("EQ" + i, Type.Missing);
-                int.TryParse(Convert.ToString(rang.Formula), out iData);
+                int.TryParse(Convert.ToString(rang.Value2), out iData);
                 baseInfo.Base_c1141 = iData;
 
                 //技术工人
                 rang = sheet.get_Range("ER" + i, Type.Missing);
-                int.TryParse(Convert.ToString(rang.Formula), out iData);
+                int.TryParse(Convert.ToString(rang.Value2), out iData);
                 baseInfo.Base_c123 = iData;
                 // Only the delete, the insert and the id lookup are guarded. A failure here shows
                 // the warning and the loop goes on to the next row, so the user may see one dialog

@@ -75,82 +75,83 @@ namespace StatisticaSystem.Business
                 rang = sheet1.get_Range("M" + k, Type.Missing);
                 tempTJ.Jyjc_a7 = GetYesOrNo(rang).ToString();
                 rang = sheet1.get_Range("N" + k, Type.Missing);
-                // An empty cell becomes 0. Any other text that is not a plain integer, such as
-                // "3.5", "1,200" or a formula, makes int.Parse throw. That throw is outside the
-                // try block, so it ends the whole import at this row; the unit's old record is
-                // deleted only below, after every cell has parsed, so it stays in place.
-                tempTJ.Jyjc_b11 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                // An empty cell becomes 0 and a formula gives its computed value. Any other value
+                // that is not a plain integer, such as "3.5" or "1,200", makes int.Parse throw.
+                // That throw is outside the try block, so it ends the whole import at this row;
+                // the unit's old record is deleted only below, after every cell has parsed, so it
+                // stays in place.
+                tempTJ.Jyjc_b11 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("O" + k, Type.Missing);
-                tempTJ.Jyjc_b12 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b12 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("P" + k, Type.Missing);
                 // float.Parse follows the current culture's decimal separator. With a
                 // comma-decimal culture, "0.5" does not parse as one half; the empty-cell default
                 // "0.0" is affected in the same way.
-                tempTJ.Jyjc_b13 = float.Parse(Convert.ToString(rang.Formula) == "" ? "0.0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b13 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("Q" + k, Type.Missing);
-                tempTJ.Jyjc_b21 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b21 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("R" + k, Type.Missing);
-                tempTJ.Jyjc_b22 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b22 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("S" + k, Type.Missing);
-                tempTJ.Jyjc_b23 = float.Parse(Convert.ToString(rang.Formula) == "" ? "0.0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b23 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("T" + k, Type.Missing);
                 tempTJ.Jyjc_b3 = GetYesOrNo(rang).ToString();
                 rang = sheet1.get_Range("U" + k, Type.Missing);
-                tempTJ.Jyjc_b31 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b31 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("V" + k, Type.Missing);
-                tempTJ.Jyjc_b32 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b32 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("W" + k, Type.Missing);
-                tempTJ.Jyjc_b33 = float.Parse(Convert.ToString(rang.Formula) == "" ? "0.0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b33 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("X" + k, Type.Missing);
-                tempTJ.Jyjc_b41 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b41 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("Y" + k, Type.Missing);
-                tempTJ.Jyjc_b42 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b42 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("Z" + k, Type.Missing);
-                tempTJ.Jyjc_b43 = float.Parse(Convert.ToString(rang.Formula) == "" ? "0.0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b43 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AA" + k, Type.Missing);
-                tempTJ.Jyjc_b51 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b51 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AB" + k, Type.Missing);
-                tempTJ.Jyjc_b52 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b52 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AC" + k, Type.Missing);
-                tempTJ.Jyjc_b53 = float.Parse(Convert.ToString(rang.Formula) == "" ? "0.0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b53 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AD" + k, Type.Missing);
-                tempTJ.Jyjc_b61 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b61 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AE" + k, Type.Missing);
-                tempTJ.Jyjc_b62 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b62 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AF" + k, Type.Missing);
-                tempTJ.Jyjc_b63 = float.Parse(Convert.ToString(rang.Formula) == "" ? "0.0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b63 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AG" + k, Type.Missing);
-                tempTJ.Jyjc_b71 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b71 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AH" + k, Type.Missing);
-                tempTJ.Jyjc_b72 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b72 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AI" + k, Type.Missing);
-                tempTJ.Jyjc_b73 = float.Parse(Convert.ToString(rang.Formula) == "" ? "0.0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b73 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AJ" + k, Type.Missing);
-                tempTJ.Jyjc_b81 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b81 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AK" + k, Type.Missing);
-                tempTJ.Jyjc_b82 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b82 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AL" + k, Type.Missing);
-                tempTJ.Jyjc_b83 = float.Parse(Convert.ToString(rang.Formula) == "" ? "0.0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b83 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AM" + k, Type.Missing);
-                tempTJ.Jyjc_b91 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b91 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AN" + k, Type.Missing);
                 // AN is read as a float while AM beside it is an integer. The B-group columns do
                 // not all follow the int, int, float pattern of N through AL.
-                tempTJ.Jyjc_b92 = float.Parse(Convert.ToString(rang.Formula) == "" ? "0.0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_b92 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AO" + k, Type.Missing);
-                tempTJ.Jyjc_c11 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_c11 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AP" + k, Type.Missing);
-                tempTJ.Jyjc_c12 = float.Parse(Convert.ToString(rang.Formula) == "" ? "0.0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_c12 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AQ" + k, Type.Missing);
-                tempTJ.Jyjc_c21 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_c21 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AR" + k, Type.Missing);
-                tempTJ.Jyjc_c22 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_c22 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AS" + k, Type.Missing);
-                tempTJ.Jyjc_c3 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_c3 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AT" + k, Type.Missing);
-                tempTJ.Jyjc_d1 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_d1 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet1.get_Range("AU" + k, Type.Missing);
-                tempTJ.Jyjc_d2 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jyjc_d2 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 
                 //插入记录
                 try
@@ -278,70 +279,70 @@ namespace StatisticaSystem.Business
                 //业务开始部分
                 tempTJ.Parent_id = TRenshiBaseInfo.Base_id;
                 rang = sheet3.get_Range("B" + k, Type.Missing);
-                // Every column from B to AF is parsed as an integer. An empty cell gives 0, and
-                // any non-integer text throws outside the try block, which stops the import before
-                // this unit's old record is deleted.
-                tempTJ.Jsps_a1 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                // Every column from B to AF is parsed as an integer. An empty cell gives 0, a
+                // formula its computed value, and any non-integer value throws outside the try
+                // block, which stops the import before this unit's old record is deleted.
+                tempTJ.Jsps_a1 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("C" + k, Type.Missing);
-                tempTJ.Jsps_a2 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_a2 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("D" + k, Type.Missing);
-                tempTJ.Jsps_a3 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_a3 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("E" + k, Type.Missing);
-                tempTJ.Jsps_b1 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_b1 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("F" + k, Type.Missing);
-                tempTJ.Jsps_b2 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_b2 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("G" + k, Type.Missing);
-                tempTJ.Jsps_b3 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_b3 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("H" + k, Type.Missing);
-                tempTJ.Jsps_b4 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_b4 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("I" + k, Type.Missing);
-                tempTJ.Jsps_c1 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_c1 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("J" + k, Type.Missing);
-                tempTJ.Jsps_c2 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_c2 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("K" + k, Type.Missing);
-                tempTJ.Jsps_c3 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_c3 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("L" + k, Type.Missing);
-                tempTJ.Jsps_c4 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_c4 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("M" + k, Type.Missing);
-                tempTJ.Jsps_c5 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_c5 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("N" + k, Type.Missing);
-                tempTJ.Jsps_d1 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_d1 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("O" + k, Type.Missing);
-                tempTJ.Jsps_d2 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_d2 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("P" + k, Type.Missing);
-                tempTJ.Jsps_d3 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_d3 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("Q" + k, Type.Missing);
-                tempTJ.Jsps_d4 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_d4 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("R" + k, Type.Missing);
-                tempTJ.Jsps_e1 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_e1 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("S" + k, Type.Missing);
-                tempTJ.Jsps_e2 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_e2 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("T" + k, Type.Missing);
-                tempTJ.Jsps_e3 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_e3 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("U" + k, Type.Missing);
-                tempTJ.Jsps_f1 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_f1 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("V" + k, Type.Missing);
-                tempTJ.Jsps_f2 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_f2 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("W" + k, Type.Missing);
-                tempTJ.Jsps_f3 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_f3 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("X" + k, Type.Missing);
-                tempTJ.Jsps_f4 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_f4 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("Y" + k, Type.Missing);
-                tempTJ.Jsps_f5 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_f5 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("Z" + k, Type.Missing);
-                tempTJ.Jsps_g1 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_g1 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("AA" + k, Type.Missing);
-                tempTJ.Jsps_g2 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_g2 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("AB" + k, Type.Missing);
-                tempTJ.Jsps_g3 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_g3 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("AC" + k, Type.Missing);
-                tempTJ.Jsps_g4 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_g4 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("AD" + k, Type.Missing);
-                tempTJ.Jsps_g5 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_g5 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("AE" + k, Type.Missing);
-                tempTJ.Jsps_g6 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_g6 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 rang = sheet3.get_Range("AF" + k, Type.Missing);
-                tempTJ.Jsps_g7 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                tempTJ.Jsps_g7 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
 
 
                 //插入记录

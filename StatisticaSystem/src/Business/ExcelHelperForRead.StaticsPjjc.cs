@@ -56,94 +56,94 @@ namespace StatisticaSystem.Business
                 pjjc.GroupAItem3 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 //专科生数
                 rang = sheet.get_Range("E" + i, System.Type.Missing);
-                pjjc.GroupAItem4 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupAItem4 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //专科生数比例
                 rang = sheet.get_Range("F" + i, System.Type.Missing);
                 pjjc.GroupAItem5 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 //中技生数
                 rang = sheet.get_Range("G" + i, System.Type.Missing);
-                pjjc.GroupAItem6 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupAItem6 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //中专生数
                 rang = sheet.get_Range("H" + i, System.Type.Missing);
-                pjjc.GroupAItem7 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupAItem7 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //高中生数
                 rang = sheet.get_Range("I" + i, System.Type.Missing);
-                pjjc.GroupAItem8 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupAItem8 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //初中生数
                 rang = sheet.get_Range("J" + i, System.Type.Missing);
-                pjjc.GroupAItem9 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupAItem9 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //卫生技术人员数
                 rang = sheet.get_Range("K" + i, System.Type.Missing);
-                pjjc.GroupAItem10 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupAItem10 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //其他人员数
                 rang = sheet.get_Range("L" + i, System.Type.Missing);
-                pjjc.GroupAItem11 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupAItem11 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //执业(助理)药师数
                 rang = sheet.get_Range("M" + i, System.Type.Missing);
-                pjjc.GroupAItem12 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupAItem12 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //主管药师数
                 rang = sheet.get_Range("N" + i, System.Type.Missing);
-                pjjc.GroupAItem13 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupAItem13 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //副主任药师以上人数
                 rang = sheet.get_Range("O" + i, System.Type.Missing);
-                pjjc.GroupAItem14 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupAItem14 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //初级
                 rang = sheet.get_Range("P" + i, System.Type.Missing);
-                pjjc.GroupBItem1 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupBItem1 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //中级
                 rang = sheet.get_Range("Q" + i, System.Type.Missing);
-                pjjc.GroupBItem2 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupBItem2 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //比例
                 rang = sheet.get_Range("R" + i, System.Type.Missing);
                 pjjc.GroupBItem3 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 //有专职不良反应监测机构组织、
                 rang = sheet.get_Range("S" + i, System.Type.Missing);
-                pjjc.GroupBItem4 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupBItem4 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //比例
                 rang = sheet.get_Range("T" + i, System.Type.Missing);
                 pjjc.GroupBItem5 = float.Parse(Convert.ToString(rang.Value2) == "" ? "0.0" : Convert.ToString(rang.Value2));
                 //具有卫生技术资格
                 rang = sheet.get_Range("U" + i, System.Type.Missing);
-                pjjc.GroupBItem6 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupBItem6 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //具有药师资格
                 rang = sheet.get_Range("V" + i, System.Type.Missing);
-                pjjc.GroupBItem7 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupBItem7 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //见习期满后录用
                 rang = sheet.get_Range("W" + i, System.Type.Missing);
-                pjjc.GroupBItem8 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupBItem8 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //蓝皮培训合格
                 rang = sheet.get_Range("X" + i, System.Type.Missing);
-                pjjc.GroupBItem9 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupBItem9 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //与卫生技术人员转岗人数
                 rang = sheet.get_Range("Y" + i, System.Type.Missing);
-                pjjc.GroupBItem10 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupBItem10 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //本单位其他转岗人数
                 rang = sheet.get_Range("Z" + i, System.Type.Missing);
-                pjjc.GroupBItem11 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupBItem11 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //新分配人员
                 rang = sheet.get_Range("AA" + i, System.Type.Missing);
-                pjjc.GroupBItem12 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupBItem12 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //其他途径
                 rang = sheet.get_Range("AB" + i, System.Type.Missing);
-                pjjc.GroupBItem13 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupBItem13 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //具有执，助资格证
                 rang = sheet.get_Range("AC" + i, System.Type.Missing);
-                pjjc.GroupCItem1 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupCItem1 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //通过省级GVP认证
                 rang = sheet.get_Range("AD" + i, System.Type.Missing);
-                pjjc.GroupCItem2 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupCItem2 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //继续学历教育
                 rang = sheet.get_Range("AE" + i, System.Type.Missing);
-                pjjc.GroupCItem3 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupCItem3 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //参加GVP培训
                 rang = sheet.get_Range("AF" + i, System.Type.Missing);
-                pjjc.GroupCItem4 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupCItem4 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //在职学习
                 rang = sheet.get_Range("AG" + i, System.Type.Missing);
-                pjjc.GroupCItem5 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupCItem5 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                 //其他
                 rang = sheet.get_Range("AH" + i, System.Type.Missing);
-                pjjc.GroupCItem6 = Int32.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                pjjc.GroupCItem6 = Int32.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
 
                 // Only a failed delete or insert is caught. The user gets one warning per failed row
                 // and the loop moves on to the next row.

@@ -34,7 +34,8 @@ namespace StatisticaSystem.Business
             {
                 rang = sheet.get_Range("A" + row, Type.Missing);
                 // Formula returns the cell's formula text, not its computed value. A cell holding
-                // a formula therefore gives the formula string here, and in every read below.
+                // a formula therefore gives the formula string here and in the text reads below;
+                // the counts are read through Value2, which gives a formula's computed value.
                 TRenshiBaseInfo.Base_id = TRenshiBaseInfoDAO.getBaseIdForUnit(Convert.ToString(rang.Formula) == "" ? "" : Convert.ToString(rang.Formula));
                 if (TRenshiBaseInfo.Base_id != 0)
                 {
@@ -54,7 +55,7 @@ namespace StatisticaSystem.Business
                             rang = sheet.get_Range("C" + row, Type.Missing);
                             // An empty cell is turned into "0" so int.Parse gets a number; a blank
                             // count is stored as 0.
-                            tSeqXxfw.Xxfw_a11 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                            tSeqXxfw.Xxfw_a11 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
                         }
                         rang = sheet.get_Range("D" + row, Type.Missing);
                         tSeqXxfw.Xxfw_a21 = GetYesOrNo(rang).ToString();//单位是否有信息系统维护服务政府集中采购备选框架
@@ -83,13 +84,13 @@ namespace StatisticaSystem.Business
                         }
 
                         rang = sheet.get_Range("L" + row, Type.Missing);
-                        tSeqXxfw.Xxfw_a31 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                        tSeqXxfw.Xxfw_a31 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
 
                         rang = sheet.get_Range("M" + row, Type.Missing);
-                        tSeqXxfw.Xxfw_a32 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                        tSeqXxfw.Xxfw_a32 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
 
                         rang = sheet.get_Range("N" + row, Type.Missing);
-                        tSeqXxfw.Xxfw_a33 = int.Parse(Convert.ToString(rang.Formula) == "" ? "0" : Convert.ToString(rang.Formula));
+                        tSeqXxfw.Xxfw_a33 = int.Parse(Convert.ToString(rang.Value2) == "" ? "0" : Convert.ToString(rang.Value2));
 
                         rang = sheet.get_Range("O" + row, Type.Missing);
                         tSeqXxfw.Xxfw_a41 = Convert.ToString(rang.Formula) == "" ? "" : Convert.ToString(rang.Formula);

@@ -262,161 +262,161 @@ namespace StatisticaSystem.Business
              baseinfo.Base_b1 = Convert.ToString(GetYesOrNo(rang));//出入境检验检疫
 
              rang = sheet.get_Range("C24");
-             baseinfo.Base_b21 = Convert.ToInt32(rang.Formula);//B21
+             baseinfo.Base_b21 = Convert.ToInt32(rang.Value2);//B21
 
              rang = sheet.get_Range("D24");
-             baseinfo.Base_b22 = Convert.ToInt32(rang.Formula);//B22
+             baseinfo.Base_b22 = Convert.ToInt32(rang.Value2);//B22
 
              rang = sheet.get_Range("E24");
-             baseinfo.Base_b23 = Convert.ToInt32(rang.Formula);//B23
+             baseinfo.Base_b23 = Convert.ToInt32(rang.Value2);//B23
 
              rang = sheet.get_Range("G24");
-             baseinfo.Base_b24 = Convert.ToInt32(rang.Formula);//B24
+             baseinfo.Base_b24 = Convert.ToInt32(rang.Value2);//B24
 
              rang = sheet.get_Range("H24");
 
-             // H24 is the only count cell where an empty value becomes 0. In the other
-             // Convert.ToInt32 cells an empty string throws FormatException.
+             // H24 is tested for an empty value here. The Convert.ToInt32 cells read Value2,
+             // which is null for an empty cell, so they store 0 too.
              if (rang.Formula.ToString() == "")
              {
                  baseinfo.Base_b25 = 0;
              }
              else
              {
-                 baseinfo.Base_b25 = Convert.ToInt32(rang.Formula);//B25
+                 baseinfo.Base_b25 = Convert.ToInt32(rang.Value2);//B25
              }
 
              rang = sheet.get_Range("J24");
-             baseinfo.Base_b26 = Convert.ToInt32(rang.Formula);//B26
+             baseinfo.Base_b26 = Convert.ToInt32(rang.Value2);//B26
 
              rang = sheet.get_Range("K24");
-             baseinfo.Base_b27 = Convert.ToInt32(rang.Formula);//B27
+             baseinfo.Base_b27 = Convert.ToInt32(rang.Value2);//B27
 
              rang = sheet.get_Range("L24");
-             baseinfo.Base_b28 = Convert.ToInt32(rang.Formula);//B28
+             baseinfo.Base_b28 = Convert.ToInt32(rang.Value2);//B28
 
              rang = sheet.get_Range("C25");
-             baseinfo.Base_b31 = Convert.ToInt32(rang.Formula);//B31
+             baseinfo.Base_b31 = Convert.ToInt32(rang.Value2);//B31
 
              rang = sheet.get_Range("D25");
-             baseinfo.Base_b32 = Convert.ToInt32(rang.Formula);//B32
+             baseinfo.Base_b32 = Convert.ToInt32(rang.Value2);//B32
 
              rang = sheet.get_Range("E25");
-             baseinfo.Base_b33 = Convert.ToInt32(rang.Formula);//B33
+             baseinfo.Base_b33 = Convert.ToInt32(rang.Value2);//B33
 
              rang = sheet.get_Range("G25");
-             baseinfo.Base_b34 = Convert.ToInt32(rang.Formula);//B34
+             baseinfo.Base_b34 = Convert.ToInt32(rang.Value2);//B34
 
              rang = sheet.get_Range("H25");
-             baseinfo.Base_b35 = Convert.ToInt32(rang.Formula);//B35
+             baseinfo.Base_b35 = Convert.ToInt32(rang.Value2);//B35
 
              rang = sheet.get_Range("J25");
-             baseinfo.Base_b36 = Convert.ToInt32(rang.Formula);//B36
+             baseinfo.Base_b36 = Convert.ToInt32(rang.Value2);//B36
 
              rang = sheet.get_Range("K25");
-             baseinfo.Base_b37 = Convert.ToInt32(rang.Formula);//B37
+             baseinfo.Base_b37 = Convert.ToInt32(rang.Value2);//B37
 
              rang = sheet.get_Range("L25 ");
-             baseinfo.Base_b38 = Convert.ToInt32(rang.Formula);//B38
+             baseinfo.Base_b38 = Convert.ToInt32(rang.Value2);//B38
 
              rang = sheet.get_Range("C27");
              baseinfo.Base_b4 = Convert.ToString(GetB4Type(rang));//请说明经营方式，如有多种方式请依次排序
 
              rang = sheet.get_Range("B32");
-             baseinfo.Base_c1 = Convert.ToInt32(rang.Formula);//C1
+             baseinfo.Base_c1 = Convert.ToInt32(rang.Value2);//C1
 
              rang = sheet.get_Range("C32");
-             baseinfo.Base_c111 = Convert.ToInt32(rang.Formula);//C11
+             baseinfo.Base_c111 = Convert.ToInt32(rang.Value2);//C11
 
              rang = sheet.get_Range("D32");
-             baseinfo.Base_c112 = Convert.ToInt32(rang.Formula);//C12
+             baseinfo.Base_c112 = Convert.ToInt32(rang.Value2);//C12
 
              rang = sheet.get_Range("E32");
-             baseinfo.Base_c1121 = Convert.ToInt32(rang.Formula);//C121
+             baseinfo.Base_c1121 = Convert.ToInt32(rang.Value2);//C121
 
              rang = sheet.get_Range("H32");
-             baseinfo.Base_c1122 = Convert.ToInt32(rang.Formula);//C122
+             baseinfo.Base_c1122 = Convert.ToInt32(rang.Value2);//C122
 
              rang = sheet.get_Range("I32");
-             baseinfo.Base_c113 = Convert.ToInt32(rang.Formula);//C13
+             baseinfo.Base_c113 = Convert.ToInt32(rang.Value2);//C13
 
              rang = sheet.get_Range("J32");
-             baseinfo.Base_c121 = Convert.ToInt32(rang.Formula);//C121
+             baseinfo.Base_c121 = Convert.ToInt32(rang.Value2);//C121
 
              rang = sheet.get_Range("K32");
-             baseinfo.Base_c122 = Convert.ToInt32(rang.Formula);//C122
+             baseinfo.Base_c122 = Convert.ToInt32(rang.Value2);//C122
 
              rang = sheet.get_Range("L32");
-             baseinfo.Base_c2 = Convert.ToInt32(rang.Formula);//C2
+             baseinfo.Base_c2 = Convert.ToInt32(rang.Value2);//C2
 
              rang = sheet.get_Range("C35");
-             baseinfo.Base_c31 = Convert.ToInt32(rang.Formula);//C31
+             baseinfo.Base_c31 = Convert.ToInt32(rang.Value2);//C31
 
              rang = sheet.get_Range("D35");
-             baseinfo.Base_c32 = Convert.ToInt32(rang.Formula);//C32
+             baseinfo.Base_c32 = Convert.ToInt32(rang.Value2);//C32
 
              rang = sheet.get_Range("G35");
-             baseinfo.Base_c33 = Convert.ToInt32(rang.Formula);//C33
+             baseinfo.Base_c33 = Convert.ToInt32(rang.Value2);//C33
 
              rang = sheet.get_Range("J35");
-             baseinfo.Base_c34 = Convert.ToInt32(rang.Formula);//C34
+             baseinfo.Base_c34 = Convert.ToInt32(rang.Value2);//C34
 
              rang = sheet.get_Range("K35");
-             baseinfo.Base_c35 = Convert.ToInt32(rang.Formula);//C35
+             baseinfo.Base_c35 = Convert.ToInt32(rang.Value2);//C35
 
              rang = sheet.get_Range("L35");
-             baseinfo.Base_c36 = Convert.ToInt32(rang.Formula);//C36
+             baseinfo.Base_c36 = Convert.ToInt32(rang.Value2);//C36
 
              rang = sheet.get_Range("C38");
-             baseinfo.Base_c41 = Convert.ToInt32(rang.Formula);//C41
+             baseinfo.Base_c41 = Convert.ToInt32(rang.Value2);//C41
 
              rang = sheet.get_Range("D38");
-             baseinfo.Base_c42 = Convert.ToInt32(rang.Formula);//C42
+             baseinfo.Base_c42 = Convert.ToInt32(rang.Value2);//C42
 
              rang = sheet.get_Range("G38");
-             baseinfo.Base_c43 = Convert.ToInt32(rang.Formula);//C43
+             baseinfo.Base_c43 = Convert.ToInt32(rang.Value2);//C43
 
              rang = sheet.get_Range("J38");
-             baseinfo.Base_c44 = Convert.ToInt32(rang.Formula);//C44
+             baseinfo.Base_c44 = Convert.ToInt32(rang.Value2);//C44
 
              rang = sheet.get_Range("K38");
-             baseinfo.Base_c45 = Convert.ToInt32(rang.Formula);//C45
+             baseinfo.Base_c45 = Convert.ToInt32(rang.Value2);//C45
 
              rang = sheet.get_Range("L38");
-             baseinfo.Base_c46 = Convert.ToInt32(rang.Formula);//C46
+             baseinfo.Base_c46 = Convert.ToInt32(rang.Value2);//C46
 
              rang = sheet.get_Range("C41");
-             baseinfo.Base_c51 = Convert.ToInt32(rang.Formula);//C51
+             baseinfo.Base_c51 = Convert.ToInt32(rang.Value2);//C51
 
              rang = sheet.get_Range("D41");
-             baseinfo.Base_c52 = Convert.ToInt32(rang.Formula);//C52
+             baseinfo.Base_c52 = Convert.ToInt32(rang.Value2);//C52
 
              rang = sheet.get_Range("E41");
-             baseinfo.Base_c53 = Convert.ToInt32(rang.Formula);//C53
+             baseinfo.Base_c53 = Convert.ToInt32(rang.Value2);//C53
 
              rang = sheet.get_Range("H41");
-             baseinfo.Base_c54 = Convert.ToInt32(rang.Formula);//C54
+             baseinfo.Base_c54 = Convert.ToInt32(rang.Value2);//C54
 
              rang = sheet.get_Range("J41");
-             baseinfo.Base_c55 = Convert.ToInt32(rang.Formula);//C55
+             baseinfo.Base_c55 = Convert.ToInt32(rang.Value2);//C55
 
              rang = sheet.get_Range("K41");
-             baseinfo.Base_c56 = Convert.ToInt32(rang.Formula);//C56
+             baseinfo.Base_c56 = Convert.ToInt32(rang.Value2);//C56
 
              rang = sheet.get_Range("L41");
-             baseinfo.Base_c57 = Convert.ToInt32(rang.Formula);//C57
+             baseinfo.Base_c57 = Convert.ToInt32(rang.Value2);//C57
 
              rang = sheet.get_Range("C43");
-             baseinfo.Base_c61 = Convert.ToInt32(rang.Formula);//C61
+             baseinfo.Base_c61 = Convert.ToInt32(rang.Value2);//C61
 
              rang = sheet.get_Range("E43");
-             baseinfo.Base_c62 = Convert.ToInt32(rang.Formula);//C62
+             baseinfo.Base_c62 = Convert.ToInt32(rang.Value2);//C62
 
              rang = sheet.get_Range("H43");
-             baseinfo.Base_c63 = Convert.ToInt32(rang.Formula);//C63
+             baseinfo.Base_c63 = Convert.ToInt32(rang.Value2);//C63
 
              rang = sheet.get_Range("J43");
-             baseinfo.Base_c64 = Convert.ToInt32(rang.Formula);//C64
+             baseinfo.Base_c64 = Convert.ToInt32(rang.Value2);//C64
 
              rang = sheet.get_Range("B57");
              baseinfo.Base_duty = Convert.ToString(rang.Formula);//请简要描述机构主要职能和工作任务。
@@ -437,68 +437,68 @@ namespace StatisticaSystem.Business
              baseinfo.Base_ywnl_ywsp = Convert.ToString(rang.Formula);//药物审评
 
              rang = sheet.get_Range("B122");
-             baseinfo.Base_d11 = Convert.ToInt32(rang.Formula);//D11
+             baseinfo.Base_d11 = Convert.ToInt32(rang.Value2);//D11
 
              rang = sheet.get_Range("D122");
              // float.Parse uses the current culture, so the decimal separator must match the
              // machine's settings.
-             baseinfo.Base_d12 = float.Parse(rang.Formula.ToString());//D12
+             baseinfo.Base_d12 = float.Parse(Convert.ToString(rang.Value2));//D12
 
              rang = sheet.get_Range("H122");
-             baseinfo.Base_d13 = float.Parse(rang.Formula.ToString());//D13
+             baseinfo.Base_d13 = float.Parse(Convert.ToString(rang.Value2));//D13
 
              rang = sheet.get_Range("K122");
-             baseinfo.Base_d14 = float.Parse(rang.Formula.ToString());//D14
+             baseinfo.Base_d14 = float.Parse(Convert.ToString(rang.Value2));//D14
 
              rang = sheet.get_Range("D125");
-             baseinfo.Base_d22 = float.Parse(rang.Formula.ToString());//D22
+             baseinfo.Base_d22 = float.Parse(Convert.ToString(rang.Value2));//D22
 
              rang = sheet.get_Range("H125");
-             baseinfo.Base_d23 = float.Parse(rang.Formula.ToString());//D23
+             baseinfo.Base_d23 = float.Parse(Convert.ToString(rang.Value2));//D23
 
              rang = sheet.get_Range("E126");
              baseinfo.Base_e1 = Convert.ToString(GetYesOrNo(rang));//E1
 
              rang = sheet.get_Range("B129");
-             baseinfo.Base_e21 = Convert.ToInt32(rang.Formula);//E21
+             baseinfo.Base_e21 = Convert.ToInt32(rang.Value2);//E21
 
              rang = sheet.get_Range("C129");
-             baseinfo.Base_e22 = Convert.ToInt32(rang.Formula);//E22
+             baseinfo.Base_e22 = Convert.ToInt32(rang.Value2);//E22
 
              rang = sheet.get_Range("E129");
-             baseinfo.Base_e23 = Convert.ToInt32(rang.Formula);//E23
+             baseinfo.Base_e23 = Convert.ToInt32(rang.Value2);//E23
 
              rang = sheet.get_Range("H129");
-             baseinfo.Base_e24 = Convert.ToInt32(rang.Formula);//E24
+             baseinfo.Base_e24 = Convert.ToInt32(rang.Value2);//E24
 
              rang = sheet.get_Range("J129");
-             baseinfo.Base_e25 = Convert.ToInt32(rang.Formula);//E25
+             baseinfo.Base_e25 = Convert.ToInt32(rang.Value2);//E25
 
              rang = sheet.get_Range("K129");
-             baseinfo.Base_e26 = float.Parse(rang.Formula.ToString());//E26
+             baseinfo.Base_e26 = float.Parse(Convert.ToString(rang.Value2));//E26
 
              rang = sheet.get_Range("B132");
-             baseinfo.Base_f1 = float.Parse(rang.Formula.ToString());//F1
+             baseinfo.Base_f1 = float.Parse(Convert.ToString(rang.Value2));//F1
              
              rang = sheet.get_Range("E132");
-             baseinfo.Base_f2 = float.Parse(rang.Formula.ToString());//F2
+             baseinfo.Base_f2 = float.Parse(Convert.ToString(rang.Value2));//F2
 
              rang = sheet.get_Range("I132");
-             baseinfo.Base_f3 = float.Parse(rang.Formula.ToString());//F3
+             baseinfo.Base_f3 = float.Parse(Convert.ToString(rang.Value2));//F3
 
              rang = sheet.get_Range("K132");
-             baseinfo.Base_f4 = float.Parse(rang.Formula.ToString());//F4
+             baseinfo.Base_f4 = float.Parse(Convert.ToString(rang.Value2));//F4
 
 
 
              rang = sheet.get_Range("B135");
-             baseinfo.Base_g1 = float.Parse(rang.Formula.ToString());//G1
+             baseinfo.Base_g1 = float.Parse(Convert.ToString(rang.Value2));//G1
 
              rang = sheet.get_Range("G135");
-             baseinfo.Base_g2 =float.Parse(rang.Formula.ToString());//G2
+             baseinfo.Base_g2 =float.Parse(Convert.ToString(rang.Value2));//G2
 
              rang = sheet.get_Range("K135");
-             baseinfo.Base_g3 = float.Parse(rang.Formula.ToString());//G3
+             baseinfo.Base_g3 = float.Parse(Convert.ToString(rang.Value2));//G3
 
              rang = sheet.get_Range("B136");
              baseinfo.Base_rybz_ywpp = Convert.ToString(rang.Formula);
