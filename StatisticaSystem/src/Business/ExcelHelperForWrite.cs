@@ -1478,9 +1478,10 @@ namespace StatisticaSystem.Business
             }
             catch (Exception ex)
             {
-                // Errors are only written to the console. The caller gets no exception, and the
-                // file keeps whatever was saved before the failure.
+                // The error is written to the console and shown to the user; the file keeps
+                // whatever was saved before the failure.
                 Console.WriteLine("生成Excel过程中出现异常，详细信息如："+ex.ToString());
+                MessageBox.Show("生成Excel过程中出现异常！", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
             {
@@ -1584,6 +1585,7 @@ namespace StatisticaSystem.Business
             catch (Exception ex)
             {
                 Console.WriteLine("生成Excel过程中出现异常，详细信息如：" + ex.ToString());
+                MessageBox.Show("生成Excel过程中出现异常！", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
             {
