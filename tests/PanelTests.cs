@@ -44,6 +44,7 @@ namespace StatisticaSystem.Tests
             Assert.Equal("12 AB", CharacterConversion.ToDBC("１２　ＡＢ"));
             Assert.Equal("中文", CharacterConversion.ToDBC("中文"));
             Assert.Equal("１２　ａ", CharacterConversion.ToSBC("12 a"));
+            Assert.Equal("1\t2\r\n", CharacterConversion.ToDBC(CharacterConversion.ToSBC("1\t2\r\n")));
         }
 
         [Fact]

@@ -89,6 +89,12 @@ namespace StatisticaSystem.Tests
             dt.Rows.Add(0.0, 10.0);
             Assert.True(HasColour(DrawImage.BarChart("人员经费", "全部", 400, 400, ds), ChartUtil.GetChartItemColor(1)));
 
+            // A seventh legend entry opens the second column inside the legend box.
+            for (int i = 2; i < 7; i++) dt.Columns.Add("项目" + i, typeof(double));
+            dt.Rows[0].ItemArray = new object[] { 1.0, 2.0, 3.0, 4.0, 5.0, 6.0, 7.0 };
+            Bitmap legend = new Bitmap(DrawImage.BarChart("人员经费", "全部", 400, 400, ds));
+            Assert.Equal(ChartUtil.GetChartItemColor(6).ToArgb(), legend.GetPixel(235, 315).ToArgb());
+
             ThreeCards();
             Image pie = DrawImage.PieChart("机构规格", "全部", 400, 400, TRenshiBaseInfoDAO.doAStatistics(Area(""), 1), 1, 1);
             Assert.True(HasColour(pie, ChartUtil.GetChartItemColor(0)));

@@ -24,9 +24,9 @@ namespace StatisticaSystem.Business
                     c[i] = (char)12288;
                     continue;
                 }
-                // Control characters below 32 and DEL (127) are also shifted by 65248 here; for
-                // example, 'A' (65) becomes 65313.
-                if (c[i] < 127)
+                // Only 33–126 are shifted by 65248, so 'A' (65) becomes 65313; tabs, line breaks
+                // and other control characters stay as they are, as ToDBC leaves them.
+                if (c[i] > 32 && c[i] < 127)
                     c[i] = (char)(c[i] + 65248);
             }
             return new String(c);

@@ -99,10 +99,10 @@ namespace StatisticaSystem.Business
 
                         g.DrawString(dt.Columns[i].ToString() + " - " + dt.Rows[0][i].ToString(), new System.Drawing.Font("Tahoma", 12), System.Drawing.Brushes.Black, T);
 
-                        // After the 7th entry (i = 6) the legend moves to a second column at x =
-                        // 225. Both branches then move down 15 units, so the second column starts
-                        // at y = 310 like the first.
-                        if (((i >= 6) && (bFlag == 0)))
+                        // After the 6th entry (i = 5, at y = 385) the legend moves to a second
+                        // column at x = 225. Both branches then move down 15 units, so the second
+                        // column starts at y = 310 like the first, inside the legend box.
+                        if (((i >= 5) && (bFlag == 0)))
                         {
                             bFlag = 1;
                             R = new System.Drawing.PointF(225, 295);
@@ -237,9 +237,9 @@ namespace StatisticaSystem.Business
                 // for the slice size.
                 g.DrawString(strTag + "：" + dt.Rows[i][1].ToString() + " - " + vp.ToString() + "%", new System.Drawing.Font("Tahoma", 10), System.Drawing.Brushes.Black, T);
 
-                // After the 7th entry the legend moves to a second column at x = 205 and restarts
-                // at the same height as the first column.
-                if (((i >= 6) && (bFlag == 0)))
+                // After the 6th entry the legend moves to a second column at x = 205 and restarts
+                // at the same height as the first column, inside the legend box.
+                if (((i >= 5) && (bFlag == 0)))
                 {
                     bFlag = 1;
                     R = new System.Drawing.PointF(205, 295);

@@ -509,9 +509,9 @@ namespace StatisticaSystem.Business
         {
             string imagePath = string.Empty;
             string path = Application.StartupPath + picPath;
-            // The name uses only the millisecond (0 to 999), so two saves can get the same name
-            // and the later one overwrites the earlier; the picName argument is ignored.
-            picName = DateTime.Now.Millisecond + ".jpg";
+            // picName is followed by a new Guid, so every save gets a name of its own and no
+            // earlier picture is overwritten.
+            picName += Guid.NewGuid().ToString("N") + ".jpg";
             Bitmap img = new Bitmap(picBox.Width, picBox.Height);
             // Captures the control as it is drawn on screen, borders included, at its current
             // size. Bitmap.Save gets the full path as managed IO resolves it, since the native
