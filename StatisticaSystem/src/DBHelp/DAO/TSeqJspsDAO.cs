@@ -166,9 +166,6 @@ public class TSeqJspsDAO
 
             //去掉最后一个“, ”的逗号
             sql = sql.TrimEnd(' ', ',');
-            // Should the SET list be empty, state is written back to itself, so the statement
-            // still matches the unit's row.
-            sql += sql.EndsWith(" set") ? " state=state" : "";
 
             // Only the active row for this unit is changed. Every active row sharing the parent_id
             // receives the same values, and the returned count says how many rows matched.

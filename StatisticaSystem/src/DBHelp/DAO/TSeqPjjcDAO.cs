@@ -164,10 +164,8 @@ namespace StatisticaSystem.DBHelp.DAO
             sql += "pjjc_c5='" + tSeqPjjc.ScoreC5 + "', ";
             sql += "pjjc_c6='" + tSeqPjjc.ScoreC6 + "' ";
             // Trailing commas and spaces are cut so the statement ends cleanly whichever field
-            // came last, e.g. "pjjc_c6='5' " becomes "pjjc_c6='5'". Should the SET list be empty,
-            // state is written back to itself, so the statement still matches the unit's row.
+            // came last, e.g. "pjjc_c6='5' " becomes "pjjc_c6='5'".
             sql = sql.TrimEnd(' ', ',');
-            sql += sql.EndsWith(" set") ? " state=state" : "";
 
             
             // Only active rows for this unit are changed. Every active row with this parent_id
